@@ -1,0 +1,553 @@
+using System;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
+using System.Windows.Forms;
+using VB = Microsoft.VisualBasic;
+
+namespace VB2010_MPC_Monitor
+{
+	public partial class Form1 : Form
+	{
+		internal virtual Label Label_mbkio0 {
+			get { return _Label_mbkio0; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio0 = value; }
+		}
+		internal virtual Label Label_mbkio1 {
+			get { return _Label_mbkio1; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio1 = value; }
+		}
+		internal virtual Button Button_clr_mbkio {
+			get { return _Button_clr_mbkio; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler e1 = Button_clr_mbkio_Click;
+				if (_Button_clr_mbkio != null) {
+					_Button_clr_mbkio.Click -= e1;
+				}
+				_Button_clr_mbkio = value;
+				if (_Button_clr_mbkio != null) {
+					_Button_clr_mbkio.Click += e1;
+				}
+			}
+		}
+		internal virtual Label Label_mbkio2 {
+			get { return _Label_mbkio2; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio2 = value; }
+		}
+		internal virtual Label Label_mbkio_status {
+			get { return _Label_mbkio_status; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio_status = value; }
+		}
+		internal virtual Label Label_mbkio3 {
+			get { return _Label_mbkio3; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio3 = value; }
+		}
+		internal virtual Label Label_mbkio_bank {
+			get { return _Label_mbkio_bank; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio_bank = value; }
+		}
+		internal virtual Label Label_mbkio4 {
+			get { return _Label_mbkio4; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio4 = value; }
+		}
+		internal virtual VScrollBar VScrollBar_mbkio {
+			get { return _VScrollBar_mbkio; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				ScrollEventHandler e1 = VScrollBar_mbkio_Scroll;
+				if (_VScrollBar_mbkio != null) {
+					_VScrollBar_mbkio.Scroll -= e1;
+				}
+				_VScrollBar_mbkio = value;
+				if (_VScrollBar_mbkio != null) {
+					_VScrollBar_mbkio.Scroll += e1;
+				}
+			}
+		}
+		internal virtual Label Label_mbkio5 {
+			get { return _Label_mbkio5; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio5 = value; }
+		}
+		internal virtual Label Label_mbkio6 {
+			get { return _Label_mbkio6; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio6 = value; }
+		}
+		internal virtual Button Button_mbkio6 {
+			get { return _Button_mbkio6; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio6 = value; }
+		}
+		internal virtual Label Label_mbkio7 {
+			get { return _Label_mbkio7; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio7 = value; }
+		}
+		internal virtual Button Button_mbkio5 {
+			get { return _Button_mbkio5; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio5 = value; }
+		}
+		internal virtual Button Button_mbkio0 {
+			get { return _Button_mbkio0; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio0 = value; }
+		}
+		internal virtual Button Button_mbkio4 {
+			get { return _Button_mbkio4; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio4 = value; }
+		}
+		internal virtual Button Button_mbkio1 {
+			get { return _Button_mbkio1; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio1 = value; }
+		}
+		internal virtual Button Button_mbkio3 {
+			get { return _Button_mbkio3; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio3 = value; }
+		}
+		internal virtual Button Button_mbkio2 {
+			get { return _Button_mbkio2; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio2 = value; }
+		}
+		internal virtual Button Button_mbkio15 {
+			get { return _Button_mbkio15; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio15 = value; }
+		}
+		internal virtual Label Label_mbkio8 {
+			get { return _Label_mbkio8; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio8 = value; }
+		}
+		internal virtual Label Label_mbkio9 {
+			get { return _Label_mbkio9; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio9 = value; }
+		}
+		internal virtual Label Label_mbkio10 {
+			get { return _Label_mbkio10; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio10 = value; }
+		}
+		internal virtual Label Label_mbkio11 {
+			get { return _Label_mbkio11; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio11 = value; }
+		}
+		internal virtual Label Label_mbkio12 {
+			get { return _Label_mbkio12; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio12 = value; }
+		}
+		internal virtual Label Label_mbkio13 {
+			get { return _Label_mbkio13; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio13 = value; }
+		}
+		internal virtual Label Label_mbkio14 {
+			get { return _Label_mbkio14; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio14 = value; }
+		}
+		internal virtual Button Button_mbkio14 {
+			get { return _Button_mbkio14; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio14 = value; }
+		}
+		internal virtual Label Label_mbkio15 {
+			get { return _Label_mbkio15; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_mbkio15 = value; }
+		}
+		internal virtual Button Button_mbkio13 {
+			get { return _Button_mbkio13; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio13 = value; }
+		}
+		internal virtual Button Button_mbkio8 {
+			get { return _Button_mbkio8; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio8 = value; }
+		}
+		internal virtual Button Button_mbkio12 {
+			get { return _Button_mbkio12; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio12 = value; }
+		}
+		internal virtual Button Button_mbkio9 {
+			get { return _Button_mbkio9; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio9 = value; }
+		}
+		internal virtual Button Button_mbkio11 {
+			get { return _Button_mbkio11; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio11 = value; }
+		}
+		internal virtual Button Button_mbkio10 {
+			get { return _Button_mbkio10; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Button_mbkio10 = value; }
+		}
+		internal virtual Button Button_newp {
+			get { return _Button_newp; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler e1 = Button_newp_Click;
+				if (_Button_newp != null) {
+					_Button_newp.Click -= e1;
+				}
+				_Button_newp = value;
+				if (_Button_newp != null) {
+					_Button_newp.Click += e1;
+				}
+			}
+		}
+		internal virtual TabPage TabPage4 {
+			get { return _TabPage4; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _TabPage4 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader1 {
+			get { return _ColumnHeader1; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader1 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader2 {
+			get { return _ColumnHeader2; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader2 = value; }
+		}
+		internal virtual ListView ListView_task {
+			get { return _ListView_task; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				MouseEventHandler e1 = ListView_task_MouseUp;
+				ColumnWidthChangingEventHandler e2 = ListView_task_ColumnWidthChanging;
+				if (_ListView_task != null) {
+					_ListView_task.MouseUp -= e1;
+					_ListView_task.ColumnWidthChanging -= e2;
+				}
+				_ListView_task = value;
+				if (_ListView_task != null) {
+					_ListView_task.MouseUp += e1;
+					_ListView_task.ColumnWidthChanging += e2;
+				}
+			}
+		}
+		internal virtual GroupBox GroupBox_task_size {
+			get { return _GroupBox_task_size; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _GroupBox_task_size = value; }
+		}
+		internal virtual RadioButton RadioButton_tasksize_wrd {
+			get { return _RadioButton_tasksize_wrd; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _RadioButton_tasksize_wrd = value; }
+		}
+		internal virtual RadioButton RadioButton_tasksize_lng {
+			get { return _RadioButton_tasksize_lng; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _RadioButton_tasksize_lng = value; }
+		}
+		internal virtual Label Label5 {
+			get { return _Label5; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label5 = value; }
+		}
+		internal virtual TabPage TabPage5 {
+			get { return _TabPage5; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _TabPage5 = value; }
+		}
+		internal virtual ListView ListView_vari {
+			get { return _ListView_vari; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				ColumnWidthChangingEventHandler e1 = ListView_vari_ColumnWidthChanging;
+				KeyEventHandler e2 = ListView_vari_KeyDown;
+				LabelEditEventHandler e3 = ListView_vari_BeforeLabelEdit;
+				LabelEditEventHandler e4 = ListView_vari_AfterLabelEdit;
+				if (_ListView_vari != null) {
+					_ListView_vari.ColumnWidthChanging -= e1;
+					_ListView_vari.KeyDown -= e2;
+					_ListView_vari.BeforeLabelEdit -= e3;
+					_ListView_vari.AfterLabelEdit -= e4;
+				}
+				_ListView_vari = value;
+				if (_ListView_vari != null) {
+					_ListView_vari.ColumnWidthChanging += e1;
+					_ListView_vari.KeyDown += e2;
+					_ListView_vari.BeforeLabelEdit += e3;
+					_ListView_vari.AfterLabelEdit += e4;
+				}
+			}
+		}
+		internal virtual ColumnHeader ColumnHeader3 {
+			get { return _ColumnHeader3; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader3 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader4 {
+			get { return _ColumnHeader4; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader4 = value; }
+		}
+		internal virtual GroupBox GroupBox_varimon {
+			get { return _GroupBox_varimon; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _GroupBox_varimon = value; }
+		}
+		internal virtual GroupBox GroupBox_variset {
+			get { return _GroupBox_variset; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _GroupBox_variset = value; }
+		}
+		internal virtual TextBox TextBox_variset_value {
+			get { return _TextBox_variset_value; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				KeyEventHandler e1 = TextBox_variset_value_KeyDown;
+				if (_TextBox_variset_value != null) {
+					_TextBox_variset_value.KeyDown -= e1;
+				}
+				_TextBox_variset_value = value;
+				if (_TextBox_variset_value != null) {
+					_TextBox_variset_value.KeyDown += e1;
+				}
+			}
+		}
+		internal virtual TextBox TextBox_variset_name {
+			get { return _TextBox_variset_name; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _TextBox_variset_name = value; }
+		}
+		internal virtual Label Label12 {
+			get { return _Label12; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label12 = value; }
+		}
+		internal virtual Label Label11 {
+			get { return _Label11; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label11 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader5 {
+			get { return _ColumnHeader5; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader5 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader6 {
+			get { return _ColumnHeader6; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader6 = value; }
+		}
+		internal virtual ListView ListView_pnt {
+			get { return _ListView_pnt; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				MouseEventHandler e1 = ListView_pnt_MouseUp;
+				ColumnWidthChangingEventHandler e2 = ListView_pnt_ColumnWidthChanging;
+				if (_ListView_pnt != null) {
+					_ListView_pnt.MouseUp -= e1;
+					_ListView_pnt.ColumnWidthChanging -= e2;
+				}
+				_ListView_pnt = value;
+				if (_ListView_pnt != null) {
+					_ListView_pnt.MouseUp += e1;
+					_ListView_pnt.ColumnWidthChanging += e2;
+				}
+			}
+		}
+		internal virtual ColumnHeader ColumnHeader7 {
+			get { return _ColumnHeader7; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader7 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader8 {
+			get { return _ColumnHeader8; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader8 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader9 {
+			get { return _ColumnHeader9; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader9 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader10 {
+			get { return _ColumnHeader10; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader10 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader11 {
+			get { return _ColumnHeader11; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader11 = value; }
+		}
+		internal virtual ColumnHeader ColumnHeader12 {
+			get { return _ColumnHeader12; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ColumnHeader12 = value; }
+		}
+		internal virtual TextBox TextBox_setp_num {
+			get { return _TextBox_setp_num; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _TextBox_setp_num = value; }
+		}
+		internal virtual Label Label15 {
+			get { return _Label15; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label15 = value; }
+		}
+		internal virtual ComboBox ComboBox_pgsel {
+			get { return _ComboBox_pgsel; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler e1 = ComboBox_pgsel_SelectedIndexChanged;
+				if (_ComboBox_pgsel != null) {
+					_ComboBox_pgsel.SelectedIndexChanged -= e1;
+				}
+				_ComboBox_pgsel = value;
+				if (_ComboBox_pgsel != null) {
+					_ComboBox_pgsel.SelectedIndexChanged += e1;
+				}
+			}
+		}
+		internal virtual Label Label_task_num {
+			get { return _Label_task_num; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_task_num = value; }
+		}
+		internal virtual TextBox TextBox_pntmove {
+			get { return _TextBox_pntmove; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				KeyEventHandler e1 = TextBox_pntmove_KeyDown;
+				EventHandler e2 = TextBox_pntmove_Leave;
+				EventHandler e3 = TextBox_pntmove_Enter;
+				if (_TextBox_pntmove != null) {
+					_TextBox_pntmove.KeyDown -= e1;
+					_TextBox_pntmove.Leave -= e2;
+					_TextBox_pntmove.Enter -= e3;
+				}
+				_TextBox_pntmove = value;
+				if (_TextBox_pntmove != null) {
+					_TextBox_pntmove.KeyDown += e1;
+					_TextBox_pntmove.Leave += e2;
+					_TextBox_pntmove.Enter += e3;
+				}
+			}
+		}
+		internal virtual Button Button_pnt_itemmove {
+			get { return _Button_pnt_itemmove; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler e1 = Button_pntmove_Click;
+				if (_Button_pnt_itemmove != null) {
+					_Button_pnt_itemmove.Click -= e1;
+				}
+				_Button_pnt_itemmove = value;
+				if (_Button_pnt_itemmove != null) {
+					_Button_pnt_itemmove.Click += e1;
+				}
+			}
+		}
+		internal virtual Label Label1 {
+			get { return _Label1; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label1 = value; }
+		}
+		internal virtual GroupBox GroupBox_pg_io {
+			get { return _GroupBox_pg_io; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _GroupBox_pg_io = value; }
+		}
+		internal virtual Label Label_pg_zin3 {
+			get { return _Label_pg_zin3; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_zin3 = value; }
+		}
+		internal virtual Label Label_pg_zin1 {
+			get { return _Label_pg_zin1; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_zin1 = value; }
+		}
+		internal virtual Label Label_pg_zin0 {
+			get { return _Label_pg_zin0; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_zin0 = value; }
+		}
+		internal virtual Label Label_pg_zinp {
+			get { return _Label_pg_zinp; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_zinp = value; }
+		}
+		internal virtual Label Label_pg_zalm {
+			get { return _Label_pg_zalm; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_zalm = value; }
+		}
+		internal virtual Label Label_pg_zmlmt {
+			get { return _Label_pg_zmlmt; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_zmlmt = value; }
+		}
+		internal virtual Label Label_pg_zplmt {
+			get { return _Label_pg_zplmt; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_zplmt = value; }
+		}
+		internal virtual Label Label_pg_uin3 {
+			get { return _Label_pg_uin3; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_uin3 = value; }
+		}
+		internal virtual Label Label_pg_uin1 {
+			get { return _Label_pg_uin1; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_uin1 = value; }
+		}
+		internal virtual Label Label_pg_uin0 {
+			get { return _Label_pg_uin0; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_uin0 = value; }
+		}
+		internal virtual Label Label_pg_uinp {
+			get { return _Label_pg_uinp; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_uinp = value; }
+		}
+		internal virtual Label Label_pg_ualm {
+			get { return _Label_pg_ualm; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_ualm = value; }
+		}
+		internal virtual Label Label_pg_umlmt {
+			get { return _Label_pg_umlmt; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_umlmt = value; }
+		}
+		internal virtual Label Label_pg_uplmt {
+			get { return _Label_pg_uplmt; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_uplmt = value; }
+		}
+		internal virtual Label Label_pg_yin3 {
+			get { return _Label_pg_yin3; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label_pg_yin3 = value; }
+		}
+	}
+}

@@ -1,0 +1,1227 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.IO.Ports;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace VB2010_MPC_Monitor
+{
+    public partial class Form1 : Form
+    {
+		internal virtual RadioButton RadioButton_cuop_bit
+		{
+			get
+			{
+				return this._RadioButton_cuop_bit;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.RadioButton_cuop_bit_Click);
+				bool flag = this._RadioButton_cuop_bit != null;
+				if (flag)
+				{
+					this._RadioButton_cuop_bit.Click -= value2;
+				}
+				this._RadioButton_cuop_bit = value;
+				flag = (this._RadioButton_cuop_bit != null);
+				if (flag)
+				{
+					this._RadioButton_cuop_bit.Click += value2;
+				}
+			}
+		}
+
+		internal virtual RadioButton RadioButton_cuip_bank
+		{
+			get
+			{
+				return this._RadioButton_cuip_bank;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.RadioButton_cuip_bit_Click);
+				bool flag = this._RadioButton_cuip_bank != null;
+				if (flag)
+				{
+					this._RadioButton_cuip_bank.Click -= value2;
+				}
+				this._RadioButton_cuip_bank = value;
+				flag = (this._RadioButton_cuip_bank != null);
+				if (flag)
+				{
+					this._RadioButton_cuip_bank.Click += value2;
+				}
+			}
+		}
+
+		internal virtual RadioButton RadioButton_cuip_bit
+		{
+			get
+			{
+				return this._RadioButton_cuip_bit;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.RadioButton_cuip_bit_Click);
+				bool flag = this._RadioButton_cuip_bit != null;
+				if (flag)
+				{
+					this._RadioButton_cuip_bit.Click -= value2;
+				}
+				this._RadioButton_cuip_bit = value;
+				flag = (this._RadioButton_cuip_bit != null);
+				if (flag)
+				{
+					this._RadioButton_cuip_bit.Click += value2;
+				}
+			}
+		}
+
+		internal virtual RadioButton RadioButton_pnt_hex
+		{
+			get
+			{
+				return this._RadioButton_pnt_hex;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._RadioButton_pnt_hex = value;
+			}
+		}
+
+		internal virtual RadioButton RadioButton_pnt_dec
+		{
+			get
+			{
+				return this._RadioButton_pnt_dec;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._RadioButton_pnt_dec = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox3
+		{
+			get
+			{
+				return this._GroupBox3;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._GroupBox3 = value;
+			}
+		}
+
+		internal virtual Button Button_file_list
+		{
+			get
+			{
+				return this._Button_file_list;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_file_list_Click);
+				bool flag = this._Button_file_list != null;
+				if (flag)
+				{
+					this._Button_file_list.Click -= value2;
+				}
+				this._Button_file_list = value;
+				flag = (this._Button_file_list != null);
+				if (flag)
+				{
+					this._Button_file_list.Click += value2;
+				}
+			}
+		}
+
+		internal virtual ComboBox ComboBox_file_beginstep
+		{
+			get
+			{
+				return this._ComboBox_file_beginstep;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.ComboBox_file_beginstep_Leave);
+				EventHandler value3 = new EventHandler(this.ComboBox_file_beginstep_Enter);
+				EventHandler value4 = new EventHandler(this.ComboBox_file_beginstep_SelectedIndexChanged);
+				KeyEventHandler value5 = new KeyEventHandler(this.ComboBox_file_beginstep_KeyDown);
+				bool flag = this._ComboBox_file_beginstep != null;
+				if (flag)
+				{
+					this._ComboBox_file_beginstep.Leave -= value2;
+					this._ComboBox_file_beginstep.Enter -= value3;
+					this._ComboBox_file_beginstep.SelectedIndexChanged -= value4;
+					this._ComboBox_file_beginstep.KeyDown -= value5;
+				}
+				this._ComboBox_file_beginstep = value;
+				flag = (this._ComboBox_file_beginstep != null);
+				if (flag)
+				{
+					this._ComboBox_file_beginstep.Leave += value2;
+					this._ComboBox_file_beginstep.Enter += value3;
+					this._ComboBox_file_beginstep.SelectedIndexChanged += value4;
+					this._ComboBox_file_beginstep.KeyDown += value5;
+				}
+			}
+		}
+
+		internal virtual Button Button_file_next
+		{
+			get
+			{
+				return this._Button_file_next;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				PreviewKeyDownEventHandler value2 = new PreviewKeyDownEventHandler(this.Button_file_next_PreviewKeyDown);
+				EventHandler value3 = new EventHandler(this.Button_file_next_Click);
+				bool flag = this._Button_file_next != null;
+				if (flag)
+				{
+					this._Button_file_next.PreviewKeyDown -= value2;
+					this._Button_file_next.Click -= value3;
+				}
+				this._Button_file_next = value;
+				flag = (this._Button_file_next != null);
+				if (flag)
+				{
+					this._Button_file_next.PreviewKeyDown += value2;
+					this._Button_file_next.Click += value3;
+				}
+			}
+		}
+
+		internal virtual Button Button_file_edit
+		{
+			get
+			{
+				return this._Button_file_edit;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_file_edit_Click);
+				bool flag = this._Button_file_edit != null;
+				if (flag)
+				{
+					this._Button_file_edit.Click -= value2;
+				}
+				this._Button_file_edit = value;
+				flag = (this._Button_file_edit != null);
+				if (flag)
+				{
+					this._Button_file_edit.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_file_enter
+		{
+			get
+			{
+				return this._Button_file_enter;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_file_enter_Click);
+				bool flag = this._Button_file_enter != null;
+				if (flag)
+				{
+					this._Button_file_enter.Click -= value2;
+				}
+				this._Button_file_enter = value;
+				flag = (this._Button_file_enter != null);
+				if (flag)
+				{
+					this._Button_file_enter.Click += value2;
+				}
+			}
+		}
+
+		internal virtual RichTextBox RichTextBox_list
+		{
+			get
+			{
+				return this._RichTextBox_list;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.RichTextBox_list_HScroll);
+				EventHandler value3 = new EventHandler(this.RichTextBox_list_VScroll);
+				bool flag = this._RichTextBox_list != null;
+				if (flag)
+				{
+					this._RichTextBox_list.HScroll -= value2;
+					this._RichTextBox_list.VScroll -= value3;
+				}
+				this._RichTextBox_list = value;
+				flag = (this._RichTextBox_list != null);
+				if (flag)
+				{
+					this._RichTextBox_list.HScroll += value2;
+					this._RichTextBox_list.VScroll += value3;
+				}
+			}
+		}
+
+		internal virtual ToolStripMenuItem MPCED2KToolStripMenuItem
+		{
+			get
+			{
+				return this._MPCED2KToolStripMenuItem;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.MPCED2KToolStripMenuItem_Click);
+				bool flag = this._MPCED2KToolStripMenuItem != null;
+				if (flag)
+				{
+					this._MPCED2KToolStripMenuItem.Click -= value2;
+				}
+				this._MPCED2KToolStripMenuItem = value;
+				flag = (this._MPCED2KToolStripMenuItem != null);
+				if (flag)
+				{
+					this._MPCED2KToolStripMenuItem.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_file_label
+		{
+			get
+			{
+				return this._Button_file_label;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_file_label_Click);
+				bool flag = this._Button_file_label != null;
+				if (flag)
+				{
+					this._Button_file_label.Click -= value2;
+				}
+				this._Button_file_label = value;
+				flag = (this._Button_file_label != null);
+				if (flag)
+				{
+					this._Button_file_label.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_task_LabelList
+		{
+			get
+			{
+				return this._Button_task_LabelList;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_task_LabelList_Click);
+				bool flag = this._Button_task_LabelList != null;
+				if (flag)
+				{
+					this._Button_task_LabelList.Click -= value2;
+				}
+				this._Button_task_LabelList = value;
+				flag = (this._Button_task_LabelList != null);
+				if (flag)
+				{
+					this._Button_task_LabelList.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_prg_edit
+		{
+			get
+			{
+				return this._Button_prg_edit;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_prg_edit_Click);
+				bool flag = this._Button_prg_edit != null;
+				if (flag)
+				{
+					this._Button_prg_edit.Click -= value2;
+				}
+				this._Button_prg_edit = value;
+				flag = (this._Button_prg_edit != null);
+				if (flag)
+				{
+					this._Button_prg_edit.Click += value2;
+				}
+			}
+		}
+
+		internal virtual GroupBox GroupBox_MPC_RunQuit
+		{
+			get
+			{
+				return this._GroupBox_MPC_RunQuit;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._GroupBox_MPC_RunQuit = value;
+			}
+		}
+
+		internal virtual Button Button_PrintMon
+		{
+			get
+			{
+				return this._Button_PrintMon;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_PrintMon_Click);
+				bool flag = this._Button_PrintMon != null;
+				if (flag)
+				{
+					this._Button_PrintMon.Click -= value2;
+				}
+				this._Button_PrintMon = value;
+				flag = (this._Button_PrintMon != null);
+				if (flag)
+				{
+					this._Button_PrintMon.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Panel Panel_Start
+		{
+			get
+			{
+				return this._Panel_Start;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Panel_Start = value;
+			}
+		}
+
+		internal virtual Panel Panel_Tabcontrol
+		{
+			get
+			{
+				return this._Panel_Tabcontrol;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Panel_Tabcontrol = value;
+			}
+		}
+
+		internal virtual Panel Panel_Richtextbox
+		{
+			get
+			{
+				return this._Panel_Richtextbox;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Panel_Richtextbox = value;
+			}
+		}
+
+		internal virtual Panel Panel_file_upper
+		{
+			get
+			{
+				return this._Panel_file_upper;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Panel_file_upper = value;
+			}
+		}
+
+		internal virtual Button Button_Vari_ListClear
+		{
+			get
+			{
+				return this._Button_Vari_ListClear;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_Vari_ListClear_Click);
+				bool flag = this._Button_Vari_ListClear != null;
+				if (flag)
+				{
+					this._Button_Vari_ListClear.Click -= value2;
+				}
+				this._Button_Vari_ListClear = value;
+				flag = (this._Button_Vari_ListClear != null);
+				if (flag)
+				{
+					this._Button_Vari_ListClear.Click += value2;
+				}
+			}
+		}
+
+		internal virtual ComboBox ComboBox_file_edit
+		{
+			get
+			{
+				return this._ComboBox_file_edit;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				KeyPressEventHandler value2 = new KeyPressEventHandler(this.ComboBox_file_edit_KeyPress);
+				EventHandler value3 = new EventHandler(this.ComboBox_file_edit_TextChanged);
+				EventHandler value4 = new EventHandler(this.ComboBox_file_edit_Leave);
+				EventHandler value5 = new EventHandler(this.ComboBox_file_edit_Enter);
+				KeyEventHandler value6 = new KeyEventHandler(this.ComboBox_file_edit_KeyDown);
+				bool flag = this._ComboBox_file_edit != null;
+				if (flag)
+				{
+					this._ComboBox_file_edit.KeyPress -= value2;
+					this._ComboBox_file_edit.TextChanged -= value3;
+					this._ComboBox_file_edit.Leave -= value4;
+					this._ComboBox_file_edit.Enter -= value5;
+					this._ComboBox_file_edit.KeyDown -= value6;
+				}
+				this._ComboBox_file_edit = value;
+				flag = (this._ComboBox_file_edit != null);
+				if (flag)
+				{
+					this._ComboBox_file_edit.KeyPress += value2;
+					this._ComboBox_file_edit.TextChanged += value3;
+					this._ComboBox_file_edit.Leave += value4;
+					this._ComboBox_file_edit.Enter += value5;
+					this._ComboBox_file_edit.KeyDown += value6;
+				}
+			}
+		}
+
+		private VScrollBar VScrollBar_pnt
+		{
+			get
+			{
+				return this._VScrollBar_pnt;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				ScrollEventHandler value2 = new ScrollEventHandler(this.VScrollBar_pnt_Scroll);
+				bool flag = this._VScrollBar_pnt != null;
+				if (flag)
+				{
+					this._VScrollBar_pnt.Scroll -= value2;
+				}
+				this._VScrollBar_pnt = value;
+				flag = (this._VScrollBar_pnt != null);
+				if (flag)
+				{
+					this._VScrollBar_pnt.Scroll += value2;
+				}
+			}
+		}
+
+		internal virtual VScrollBar VScrollBar_task
+		{
+			get
+			{
+				return this._VScrollBar_task;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				ScrollEventHandler value2 = new ScrollEventHandler(this.VScrollBar_task_Scroll);
+				bool flag = this._VScrollBar_task != null;
+				if (flag)
+				{
+					this._VScrollBar_task.Scroll -= value2;
+				}
+				this._VScrollBar_task = value;
+				flag = (this._VScrollBar_task != null);
+				if (flag)
+				{
+					this._VScrollBar_task.Scroll += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_cmd_TextClear
+		{
+			get
+			{
+				return this._Button_cmd_TextClear;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_cmd_TextClear_Click);
+				bool flag = this._Button_cmd_TextClear != null;
+				if (flag)
+				{
+					this._Button_cmd_TextClear.Click -= value2;
+				}
+				this._Button_cmd_TextClear = value;
+				flag = (this._Button_cmd_TextClear != null);
+				if (flag)
+				{
+					this._Button_cmd_TextClear.Click += value2;
+				}
+			}
+		}
+
+		internal virtual SerialPort SerialPort1
+		{
+			get
+			{
+				return this._SerialPort1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				SerialDataReceivedEventHandler value2 = new SerialDataReceivedEventHandler(this.SerialPort1_DataReceived);
+				bool flag = this._SerialPort1 != null;
+				if (flag)
+				{
+					this._SerialPort1.DataReceived -= value2;
+				}
+				this._SerialPort1 = value;
+				flag = (this._SerialPort1 != null);
+				if (flag)
+				{
+					this._SerialPort1.DataReceived += value2;
+				}
+			}
+		}
+
+		internal virtual ImageList ImageList1
+		{
+			get
+			{
+				return this._ImageList1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._ImageList1 = value;
+			}
+		}
+
+		internal virtual Button Button_file_command_exec
+		{
+			get
+			{
+				return this._Button_file_command_exec;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_file_command_exec_Click);
+				bool flag = this._Button_file_command_exec != null;
+				if (flag)
+				{
+					this._Button_file_command_exec.Click -= value2;
+				}
+				this._Button_file_command_exec = value;
+				flag = (this._Button_file_command_exec != null);
+				if (flag)
+				{
+					this._Button_file_command_exec.Click += value2;
+				}
+			}
+		}
+
+		internal virtual ComboBox ComboBox_file_command
+		{
+			get
+			{
+				return this._ComboBox_file_command;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				KeyEventHandler value2 = new KeyEventHandler(this.ComboBox_file_command_KeyDown);
+				bool flag = this._ComboBox_file_command != null;
+				if (flag)
+				{
+					this._ComboBox_file_command.KeyDown -= value2;
+				}
+				this._ComboBox_file_command = value;
+				flag = (this._ComboBox_file_command != null);
+				if (flag)
+				{
+					this._ComboBox_file_command.KeyDown += value2;
+				}
+			}
+		}
+
+		internal virtual Label Label53
+		{
+			get
+			{
+				return this._Label53;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label53 = value;
+			}
+		}
+
+		internal virtual Button Button_file_rtc_adj
+		{
+			get
+			{
+				return this._Button_file_rtc_adj;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_file_rtc_adj_Click);
+				bool flag = this._Button_file_rtc_adj != null;
+				if (flag)
+				{
+					this._Button_file_rtc_adj.Click -= value2;
+				}
+				this._Button_file_rtc_adj = value;
+				flag = (this._Button_file_rtc_adj != null);
+				if (flag)
+				{
+					this._Button_file_rtc_adj.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Panel Panel1
+		{
+			get
+			{
+				return this._Panel1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Panel1 = value;
+			}
+		}
+
+		internal virtual ToolStripMenuItem COMPortSearchToolStripMenuItem
+		{
+			get
+			{
+				return this._COMPortSearchToolStripMenuItem;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.COMPortSearchToolStripMenuItem_Click);
+				bool flag = this._COMPortSearchToolStripMenuItem != null;
+				if (flag)
+				{
+					this._COMPortSearchToolStripMenuItem.Click -= value2;
+				}
+				this._COMPortSearchToolStripMenuItem = value;
+				flag = (this._COMPortSearchToolStripMenuItem != null);
+				if (flag)
+				{
+					this._COMPortSearchToolStripMenuItem.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_file_rtc_disp
+		{
+			get
+			{
+				return this._Button_file_rtc_disp;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_file_rtc_disp_Click);
+				bool flag = this._Button_file_rtc_disp != null;
+				if (flag)
+				{
+					this._Button_file_rtc_disp.Click -= value2;
+				}
+				this._Button_file_rtc_disp = value;
+				flag = (this._Button_file_rtc_disp != null);
+				if (flag)
+				{
+					this._Button_file_rtc_disp.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_JogXCCW
+		{
+			get
+			{
+				return this._Button_JogXCCW;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_JogXCCW_Click);
+				bool flag = this._Button_JogXCCW != null;
+				if (flag)
+				{
+					this._Button_JogXCCW.Click -= value2;
+				}
+				this._Button_JogXCCW = value;
+				flag = (this._Button_JogXCCW != null);
+				if (flag)
+				{
+					this._Button_JogXCCW.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_JogXCW
+		{
+			get
+			{
+				return this._Button_JogXCW;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_JogXCW_Click);
+				bool flag = this._Button_JogXCW != null;
+				if (flag)
+				{
+					this._Button_JogXCW.Click -= value2;
+				}
+				this._Button_JogXCW = value;
+				flag = (this._Button_JogXCW != null);
+				if (flag)
+				{
+					this._Button_JogXCW.Click += value2;
+				}
+			}
+		}
+
+		internal virtual ComboBox ComboBox_JogDistan
+		{
+			get
+			{
+				return this._ComboBox_JogDistan;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._ComboBox_JogDistan = value;
+			}
+		}
+
+		internal virtual Button Button_JogZCCW
+		{
+			get
+			{
+				return this._Button_JogZCCW;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_JogZCCW_Click);
+				bool flag = this._Button_JogZCCW != null;
+				if (flag)
+				{
+					this._Button_JogZCCW.Click -= value2;
+				}
+				this._Button_JogZCCW = value;
+				flag = (this._Button_JogZCCW != null);
+				if (flag)
+				{
+					this._Button_JogZCCW.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_JogZCW
+		{
+			get
+			{
+				return this._Button_JogZCW;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_JogZCW_Click);
+				bool flag = this._Button_JogZCW != null;
+				if (flag)
+				{
+					this._Button_JogZCW.Click -= value2;
+				}
+				this._Button_JogZCW = value;
+				flag = (this._Button_JogZCW != null);
+				if (flag)
+				{
+					this._Button_JogZCW.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_JogUCCW
+		{
+			get
+			{
+				return this._Button_JogUCCW;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_UCCW_Click);
+				bool flag = this._Button_JogUCCW != null;
+				if (flag)
+				{
+					this._Button_JogUCCW.Click -= value2;
+				}
+				this._Button_JogUCCW = value;
+				flag = (this._Button_JogUCCW != null);
+				if (flag)
+				{
+					this._Button_JogUCCW.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_JogUCw
+		{
+			get
+			{
+				return this._Button_JogUCw;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_JogUCw_Click);
+				bool flag = this._Button_JogUCw != null;
+				if (flag)
+				{
+					this._Button_JogUCw.Click -= value2;
+				}
+				this._Button_JogUCw = value;
+				flag = (this._Button_JogUCw != null);
+				if (flag)
+				{
+					this._Button_JogUCw.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_JogYCCW
+		{
+			get
+			{
+				return this._Button_JogYCCW;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_JogYCCW_Click);
+				bool flag = this._Button_JogYCCW != null;
+				if (flag)
+				{
+					this._Button_JogYCCW.Click -= value2;
+				}
+				this._Button_JogYCCW = value;
+				flag = (this._Button_JogYCCW != null);
+				if (flag)
+				{
+					this._Button_JogYCCW.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_JogYCW
+		{
+			get
+			{
+				return this._Button_JogYCW;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_JogYCW_Click);
+				bool flag = this._Button_JogYCW != null;
+				if (flag)
+				{
+					this._Button_JogYCW.Click -= value2;
+				}
+				this._Button_JogYCW = value;
+				flag = (this._Button_JogYCW != null);
+				if (flag)
+				{
+					this._Button_JogYCW.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_JogTeach
+		{
+			get
+			{
+				return this._Button_JogTeach;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_JogTeach_Click);
+				bool flag = this._Button_JogTeach != null;
+				if (flag)
+				{
+					this._Button_JogTeach.Click -= value2;
+				}
+				this._Button_JogTeach = value;
+				flag = (this._Button_JogTeach != null);
+				if (flag)
+				{
+					this._Button_JogTeach.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Label Label84
+		{
+			get
+			{
+				return this._Label84;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label84 = value;
+			}
+		}
+
+		internal virtual Label Label83
+		{
+			get
+			{
+				return this._Label83;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label83 = value;
+			}
+		}
+
+		internal virtual ComboBox ComboBox_JogFeed
+		{
+			get
+			{
+				return this._ComboBox_JogFeed;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._ComboBox_JogFeed = value;
+			}
+		}
+
+		internal virtual Label Label_pnt0Z
+		{
+			get
+			{
+				return this._Label_pnt0Z;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label_pnt0Z = value;
+			}
+		}
+
+		internal virtual Label Label_pnt0U
+		{
+			get
+			{
+				return this._Label_pnt0U;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label_pnt0U = value;
+			}
+		}
+
+		internal virtual Label Label_pnt0Y
+		{
+			get
+			{
+				return this._Label_pnt0Y;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label_pnt0Y = value;
+			}
+		}
+
+		internal virtual Label Label_pnt0X
+		{
+			get
+			{
+				return this._Label_pnt0X;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label_pnt0X = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox_pntP0
+		{
+			get
+			{
+				return this._GroupBox_pntP0;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._GroupBox_pntP0 = value;
+			}
+		}
+
+		internal virtual Label Label88
+		{
+			get
+			{
+				return this._Label88;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label88 = value;
+			}
+		}
+
+		internal virtual Label Label87
+		{
+			get
+			{
+				return this._Label87;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label87 = value;
+			}
+		}
+
+		internal virtual Label Label86
+		{
+			get
+			{
+				return this._Label86;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label86 = value;
+			}
+		}
+
+		internal virtual Label Label85
+		{
+			get
+			{
+				return this._Label85;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label85 = value;
+			}
+		}
+
+		internal virtual Button Button_pnt0Set
+		{
+			get
+			{
+				return this._Button_pnt0Set;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_pnt0Set_Click);
+				bool flag = this._Button_pnt0Set != null;
+				if (flag)
+				{
+					this._Button_pnt0Set.Click -= value2;
+				}
+				this._Button_pnt0Set = value;
+				flag = (this._Button_pnt0Set != null);
+				if (flag)
+				{
+					this._Button_pnt0Set.Click += value2;
+				}
+			}
+		}
+
+		internal virtual PictureBox PictureBox1
+		{
+			get
+			{
+				return this._PictureBox1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._PictureBox1 = value;
+			}
+		}
+
+		internal virtual Button Button_JogUSTP
+		{
+			get
+			{
+				return this._Button_JogUSTP;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.Button_JogUSTP_Click);
+				bool flag = this._Button_JogUSTP != null;
+				if (flag)
+				{
+					this._Button_JogUSTP.Click -= value2;
+				}
+				this._Button_JogUSTP = value;
+				flag = (this._Button_JogUSTP != null);
+				if (flag)
+				{
+					this._Button_JogUSTP.Click += value2;
+				}
+			}
+		}
+    }
+}
