@@ -624,7 +624,7 @@ namespace VB2010_MPC_Monitor
 					TextBox_settings.SelectedText = "FONTSIZE:=" + Conversions.ToString(print_font_size) + "\r\n";
 					// The file is written in Shift_JIS, and Read_Settings must use the same
 					// encoding. false means the file is overwritten, not appended to.
-					sw = new System.IO.StreamWriter(Application.CommonAppDataPath + "\\MPC_Monitor_Settings.txt", false, System.Text.Encoding.GetEncoding("shift_jis"));
+					sw = new System.IO.StreamWriter(MyApplication.CommonAppDataPath + "\\MPC_Monitor_Settings.txt", false, System.Text.Encoding.GetEncoding("shift_jis"));
 					sw.Write(TextBox_settings.Text);
 					sw.Close();
 				}
@@ -645,7 +645,7 @@ namespace VB2010_MPC_Monitor
 			int i = 0;
 			try
 			{
-				sur = new System.IO.StreamReader(Application.CommonAppDataPath + "\\MPC_Monitor_Settings.txt", System.Text.Encoding.GetEncoding("shift_jis"));
+				sur = new System.IO.StreamReader(MyApplication.CommonAppDataPath + "\\MPC_Monitor_Settings.txt", System.Text.Encoding.GetEncoding("shift_jis"));
 				TextBox_settings.Text = sur.ReadToEnd();
 				sur.Close();
 				// Any exception leaves the rest of the file unread and is swallowed, so the

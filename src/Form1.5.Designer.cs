@@ -8,6 +8,7 @@ namespace VB2010_MPC_Monitor
 {
     public partial class Form1 : Form
     {
+		private global::System.Windows.Forms.RadioButton _RadioButton_cuop_bit;
 		internal virtual RadioButton RadioButton_cuop_bit
 		{
 			get
@@ -32,6 +33,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.RadioButton _RadioButton_cuip_bank;
 		internal virtual RadioButton RadioButton_cuip_bank
 		{
 			get
@@ -56,6 +58,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.RadioButton _RadioButton_cuip_bit;
 		internal virtual RadioButton RadioButton_cuip_bit
 		{
 			get
@@ -80,6 +83,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.RadioButton _RadioButton_pnt_hex;
 		internal virtual RadioButton RadioButton_pnt_hex
 		{
 			get
@@ -93,6 +97,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.RadioButton _RadioButton_pnt_dec;
 		internal virtual RadioButton RadioButton_pnt_dec
 		{
 			get
@@ -106,6 +111,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.GroupBox _GroupBox3;
 		internal virtual GroupBox GroupBox3
 		{
 			get
@@ -119,6 +125,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_file_list;
 		internal virtual Button Button_file_list
 		{
 			get
@@ -143,6 +150,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.ComboBox _ComboBox_file_beginstep;
 		internal virtual ComboBox ComboBox_file_beginstep
 		{
 			get
@@ -176,6 +184,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_file_next;
 		internal virtual Button Button_file_next
 		{
 			get
@@ -203,6 +212,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_file_edit;
 		internal virtual Button Button_file_edit
 		{
 			get
@@ -227,6 +237,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_file_enter;
 		internal virtual Button Button_file_enter
 		{
 			get
@@ -251,6 +262,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.RichTextBox _RichTextBox_list;
 		internal virtual RichTextBox RichTextBox_list
 		{
 			get
@@ -278,6 +290,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.ToolStripMenuItem _MPCED2KToolStripMenuItem;
 		internal virtual ToolStripMenuItem MPCED2KToolStripMenuItem
 		{
 			get
@@ -302,6 +315,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_file_label;
 		internal virtual Button Button_file_label
 		{
 			get
@@ -326,6 +340,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_task_LabelList;
 		internal virtual Button Button_task_LabelList
 		{
 			get
@@ -350,6 +365,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_prg_edit;
 		internal virtual Button Button_prg_edit
 		{
 			get
@@ -374,6 +390,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.GroupBox _GroupBox_MPC_RunQuit;
 		internal virtual GroupBox GroupBox_MPC_RunQuit
 		{
 			get
@@ -387,6 +404,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_PrintMon;
 		internal virtual Button Button_PrintMon
 		{
 			get
@@ -411,6 +429,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Panel _Panel_Start;
 		internal virtual Panel Panel_Start
 		{
 			get
@@ -424,6 +443,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Panel _Panel_Tabcontrol;
 		internal virtual Panel Panel_Tabcontrol
 		{
 			get
@@ -437,6 +457,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Panel _Panel_Richtextbox;
 		internal virtual Panel Panel_Richtextbox
 		{
 			get
@@ -450,6 +471,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Panel _Panel_file_upper;
 		internal virtual Panel Panel_file_upper
 		{
 			get
@@ -463,6 +485,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_Vari_ListClear;
 		internal virtual Button Button_Vari_ListClear
 		{
 			get
@@ -487,6 +510,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.ComboBox _ComboBox_file_edit;
 		internal virtual ComboBox ComboBox_file_edit
 		{
 			get
@@ -523,6 +547,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.VScrollBar _VScrollBar_pnt;
 		private VScrollBar VScrollBar_pnt
 		{
 			get
@@ -547,6 +572,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.VScrollBar _VScrollBar_task;
 		internal virtual VScrollBar VScrollBar_task
 		{
 			get
@@ -571,6 +597,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_cmd_TextClear;
 		internal virtual Button Button_cmd_TextClear
 		{
 			get
@@ -595,6 +622,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.IO.Ports.SerialPort _SerialPort1;
 		internal virtual SerialPort SerialPort1
 		{
 			get
@@ -619,6 +647,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.ImageList _ImageList1;
 		internal virtual ImageList ImageList1
 		{
 			get
@@ -632,6 +661,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_file_command_exec;
 		internal virtual Button Button_file_command_exec
 		{
 			get
@@ -656,6 +686,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.ComboBox _ComboBox_file_command;
 		internal virtual ComboBox ComboBox_file_command
 		{
 			get
@@ -680,6 +711,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label53;
 		internal virtual Label Label53
 		{
 			get
@@ -693,6 +725,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_file_rtc_adj;
 		internal virtual Button Button_file_rtc_adj
 		{
 			get
@@ -717,6 +750,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Panel _Panel1;
 		internal virtual Panel Panel1
 		{
 			get
@@ -730,6 +764,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.ToolStripMenuItem _COMPortSearchToolStripMenuItem;
 		internal virtual ToolStripMenuItem COMPortSearchToolStripMenuItem
 		{
 			get
@@ -754,6 +789,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_file_rtc_disp;
 		internal virtual Button Button_file_rtc_disp
 		{
 			get
@@ -778,6 +814,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogXCCW;
 		internal virtual Button Button_JogXCCW
 		{
 			get
@@ -802,6 +839,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogXCW;
 		internal virtual Button Button_JogXCW
 		{
 			get
@@ -826,6 +864,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.ComboBox _ComboBox_JogDistan;
 		internal virtual ComboBox ComboBox_JogDistan
 		{
 			get
@@ -839,6 +878,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogZCCW;
 		internal virtual Button Button_JogZCCW
 		{
 			get
@@ -863,6 +903,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogZCW;
 		internal virtual Button Button_JogZCW
 		{
 			get
@@ -887,6 +928,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogUCCW;
 		internal virtual Button Button_JogUCCW
 		{
 			get
@@ -911,6 +953,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogUCw;
 		internal virtual Button Button_JogUCw
 		{
 			get
@@ -935,6 +978,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogYCCW;
 		internal virtual Button Button_JogYCCW
 		{
 			get
@@ -959,6 +1003,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogYCW;
 		internal virtual Button Button_JogYCW
 		{
 			get
@@ -983,6 +1028,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogTeach;
 		internal virtual Button Button_JogTeach
 		{
 			get
@@ -1007,6 +1053,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label84;
 		internal virtual Label Label84
 		{
 			get
@@ -1020,6 +1067,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label83;
 		internal virtual Label Label83
 		{
 			get
@@ -1033,6 +1081,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.ComboBox _ComboBox_JogFeed;
 		internal virtual ComboBox ComboBox_JogFeed
 		{
 			get
@@ -1046,6 +1095,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label_pnt0Z;
 		internal virtual Label Label_pnt0Z
 		{
 			get
@@ -1059,6 +1109,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label_pnt0U;
 		internal virtual Label Label_pnt0U
 		{
 			get
@@ -1072,6 +1123,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label_pnt0Y;
 		internal virtual Label Label_pnt0Y
 		{
 			get
@@ -1085,6 +1137,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label_pnt0X;
 		internal virtual Label Label_pnt0X
 		{
 			get
@@ -1098,6 +1151,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.GroupBox _GroupBox_pntP0;
 		internal virtual GroupBox GroupBox_pntP0
 		{
 			get
@@ -1111,6 +1165,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label88;
 		internal virtual Label Label88
 		{
 			get
@@ -1124,6 +1179,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label87;
 		internal virtual Label Label87
 		{
 			get
@@ -1137,6 +1193,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label86;
 		internal virtual Label Label86
 		{
 			get
@@ -1150,6 +1207,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Label _Label85;
 		internal virtual Label Label85
 		{
 			get
@@ -1163,6 +1221,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_pnt0Set;
 		internal virtual Button Button_pnt0Set
 		{
 			get
@@ -1187,6 +1246,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.PictureBox _PictureBox1;
 		internal virtual PictureBox PictureBox1
 		{
 			get
@@ -1200,6 +1260,7 @@ namespace VB2010_MPC_Monitor
 			}
 		}
 
+		private global::System.Windows.Forms.Button _Button_JogUSTP;
 		internal virtual Button Button_JogUSTP
 		{
 			get

@@ -392,7 +392,7 @@ public string MPC_Command(string cmd)
 		Label_flick.Image = ImageList1.Images[6];
 
 		// del
-		System.IO.File.Delete(Application.CommonAppDataPath + "\\MPC_Monitor_hwd.txt");
+		System.IO.File.Delete(MyApplication.CommonAppDataPath + "\\MPC_Monitor_hwd.txt");
 	}
 
 	private void Button_op_Click(object sender, EventArgs e)

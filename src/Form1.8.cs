@@ -186,7 +186,6 @@ namespace VB2010_MPC_Monitor {
 			}
 			this.RichTextBox_print.Focus();
 		}
-		private delegate void MyDelegate(string str);
 		public struct POINTAPI
 		{
 			public int x;

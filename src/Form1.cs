@@ -8,6 +8,93 @@ namespace VB2010_MPC_Monitor
 {
     public partial class Form1 : Form
     {
+        // Form1 state read across the partial files.
+        public bool english = false;
+        public SizeF sizef;
+        private Graphics formg;
+        private const int tab_io = 0;
+        private const int tab_task = 1;
+        private const int tab_vari = 2;
+        private const int tab_pnt = 3;
+        private const int tab_mbk = 4;
+        private const int tab_cunet = 5;
+        private const int tab_file = 6;
+
+        private int mpc_port = 0;
+        private int mpc_baud = 38400;
+        private int mpc_type = 0;
+        private int mpc_ver = 0;
+        private int mpc_major_ver = 0;
+        private int mpc_minor_ver = 0;
+
+        public string command_ans = "";
+        public string command_ans_notirm = "";
+        private int command_ans_count = 0;
+        private int command_ans_error = 0;
+        private string send_command = "";
+        private string SerialReadTime = "";
+        private int Serial_Readtimeout = 1000;
+        private int Serial_WriteReadDelay = 10;
+        private int Total_TimeOut_Count = 0;
+        private int timeout_count = 0;
+
+        private bool allow_serial_DataReceived = false;
+        private bool stop_serial_DataReceived = false;
+        private bool serial_Reading = false;
+        private string serial_readBuffer = "";
+        private bool invoking = false;
+        private bool mpc_command_flg = false;
+
+        private bool BKP_Mode = false;
+        private bool process_abort = false;
+        private string Program_Name = "";
+        private string selected_pg = "";
+        private int default_pntmax = 7000;
+        private int print_font_size = 12;
+        private bool no_version_check = false;
+        private bool error_logging = false;
+        private bool HoldScreenSize = false;
+        private int Form1MovedTop = 0;
+        private int Form1MovedLeft = 0;
+        private bool ftmw_start = false;
+        private bool menu_active = false;
+        private bool startbutton_mouse_enter = false;
+        private bool timer_ff = false;
+        private bool timer_runable = false;
+        private int vari_check_cont = 0;
+        private string p = "";
+        private bool s = false;
+        private bool _IsEventProcessing = false;
+
+        private Button[] Button_op;
+        private Button[] Button_mio;
+        private Button[] Button_cu_out;
+        private Button[] Button_mbkio;
+        private Label[] Label_op;
+        private Label[] Label_ip;
+        private Label[] Label_ipn;
+        private Label[] Label_mio;
+        private Label[] Label_cu_out;
+        private Label[] Label_cu_in;
+        private Label[] Label_cu_inn;
+        private Label[] Label_mbkio;
+        private Label[] Label_pglmt;
+        private Label[] Label_pghpt;
+
+        private CheckBox vari_check = new CheckBox();
+        private RadioButton vari_digit_dec = new RadioButton();
+        private RadioButton vari_digit_hex = new RadioButton();
+        private RadioButton mbk_digit_dec = new RadioButton();
+        private RadioButton mbk_digit_hex = new RadioButton();
+
+        private const int WM_VSCROLL = 0x115;
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern int SendMessage(IntPtr hWnd, int wMsg, int wParam, int lParam);
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern int GetCaretPos(ref POINTAPI lpPoint);
+
+        // Color Color: MyApplication.CommonAppDataPath reads the application's instance.
+        private My.MyApplication MyApplication => My.MyProject.Application;
 
         private void Form1_Load(object sender, EventArgs e)
         {
