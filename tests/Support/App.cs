@@ -1,0 +1,64 @@
+using System;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.ApplicationServices;
+using VB2010_MPC_Monitor.My;
+
+namespace VB2010_MPC_Monitor.Tests;
+
+/// <summary>Starts the program's main form the way MyApplication.Run does, and pumps its messages.</summary>
+internal static class App
+{
+    public static string SettingsFile => MyProject.Application.CommonAppDataPath + "\\MPC_Monitor_Settings.txt";
+
+    /// <summary>What WindowsFormsApplicationBase.Run hands the program: the words after the exe's name.</summary>
+    public static void SetCommandLine(params string[] args)
+    {
+        typeof(ConsoleApplicationBase)
+            .GetProperty("InternalCommandLine", BindingFlags.Instance | BindingFlags.NonPublic)
+            .SetValue(MyProject.Application, new ReadOnlyCollection<string>(args));
+    }
+
+    public static Form1 Start(params string[] args)
+    {
+        SetCommandLine(args);
+        var form = MyProject.Forms.Form1;
+        form.Show();
+        Pump();
+        return form;
+    }
+
+    public static void Pump(int milliseconds = 50)
+    {
+        var end = DateTime.Now.AddMilliseconds(milliseconds);
+        do
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(5);
+        }
+        while (DateTime.Now < end);
+    }
+
+    /// <summary>Pumps until the condition holds or the time runs out.</summary>
+    public static bool PumpUntil(Func<bool> condition, int milliseconds = 5000)
+    {
+        var end = DateTime.Now.AddMilliseconds(milliseconds);
+        while (!condition())
+        {
+            if (DateTime.Now > end)
+            {
+                return false;
+            }
+            Pump(10);
+        }
+        return true;
+    }
+
+    public static void WriteSettings(string text)
+    {
+        Directory.CreateDirectory(MyProject.Application.CommonAppDataPath);
+        File.WriteAllText(SettingsFile, text, System.Text.Encoding.GetEncoding("shift_jis"));
+    }
+}
