@@ -445,7 +445,6 @@ namespace VB2010_MPC_Monitor
                         SerialPort1.BaudRate = mpc_baud;
                         SerialPort1.DataBits = 8;
                         SerialPort1.ReadBufferSize = 4096;   // default = 4096
-                        SerialPort1.ReceivedBytesThreshold = 1;    // Default = 1
                         SerialPort1.Parity = System.IO.Ports.Parity.None;
                         SerialPort1.Handshake = System.IO.Ports.Handshake.None;
                         SerialPort1.StopBits = System.IO.Ports.StopBits.One;
