@@ -56,6 +56,28 @@ internal static class App
         return true;
     }
 
+    /// <summary>Raises a control's KeyDown, as a key press does, through the handlers the program wired.</summary>
+    public static void Key(Control control, Keys key)
+    {
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(control, new object[] { new KeyEventArgs(key) });
+    }
+
+    /// <summary>Moves a scroll bar as a user does: sets the value, then raises Scroll.</summary>
+    public static void Scroll(ScrollBar bar, int value)
+    {
+        bar.Value = value;
+        typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(bar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, value) });
+    }
+
+    /// <summary>Shows a page of TabControl1, so its controls are visible and the poll reads it.</summary>
+    public static void Page(Form1 form, int index)
+    {
+        form.TabControl1.SelectedIndex = index;
+        Pump();
+    }
+
     public static void WriteSettings(string text)
     {
         Directory.CreateDirectory(MyProject.Application.CommonAppDataPath);
