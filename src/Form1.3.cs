@@ -102,7 +102,7 @@ namespace VB2010_MPC_Monitor
                             else
                             {
                                 string msgbuf;
-                                if (string.Compare(ans.ToUpper(), 0, "PR", 0, 2) >= 0)
+                                if (string.Compare(ans.ToUpper(), 0, "PR", 0, 2) == 0)
                                 {
                                     if (!english)
                                         msgbuf = "不正なパラメータ \"" + ans + "\"\r\nPRINT, PR, PRX, PRA は不要です";
