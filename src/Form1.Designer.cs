@@ -3566,6 +3566,7 @@ namespace VB2010_MPC_Monitor
             this.RichTextBox_print.Size = new System.Drawing.Size(746, 300);
             this.RichTextBox_print.Text = "";
             this.RichTextBox_print.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.RichTextBox_print.ContextMenuStrip = this.ContextMenuStrip2;
             //
             // GroupBox_rtc
             //
