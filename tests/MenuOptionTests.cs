@@ -204,8 +204,8 @@ public class MenuOptionTests
 
     /// <summary>
     /// What the editor's WM_SETTEXT does: puts a request into TextBox_hwd. Once the poll has taken
-    /// it, the message loop goes idle, as Application.Run's does between ticks (DoEvents does not
-    /// raise Idle), which lets the next button that checks IsEventProcessing work again.
+    /// it, the message loop goes idle, as Application.Run's does between ticks (pumping with DoEvents
+    /// does not reliably raise Idle), which lets the next button that checks IsEventProcessing work.
     /// </summary>
     private static void Request(Form1 form, string text)
     {
