@@ -11,20 +11,11 @@ public class ConnectTests
         File.Delete(App.SettingsFile);
     }
 
-    private static Form1 Connect(int port)
-    {
-        var form = App.Start();
-        form.ComboBox_PortNumber.Text = port.ToString();
-        form.ComboBox_mpccom.SelectedIndex = 0;
-        form.Button_Start.PerformClick();
-        return form;
-    }
-
     [Fact]
     public void StartConnectsAndPollsAndStopDisconnects()
     {
         using var controller = new Controller(5);
-        var form = Connect(5);
+        var form = App.Connect(5);
         try
         {
             Assert.Equal("Stop", form.Button_Start.Text);
@@ -55,7 +46,7 @@ public class ConnectTests
     public void VersionLineSetsModelAndPointCount(string ver, string status)
     {
         using var controller = new Controller(6, "--ver", ver);
-        var form = Connect(6);
+        var form = App.Connect(6);
         try
         {
             Assert.Equal("Stop", form.Button_Start.Text);
@@ -74,7 +65,7 @@ public class ConnectTests
         Form1 form;
         using (var dialogs = new Dialogs(DialogResult.No))
         {
-            form = Connect(7);
+            form = App.Connect(7);
             Assert.Single(dialogs.Seen);
             Assert.Contains("114_17", dialogs.Seen[0]);
         }
@@ -85,7 +76,7 @@ public class ConnectTests
         App.WriteSettings("NOVERCHECK:=1\r\n");
         using (var dialogs = new Dialogs(new DialogResult[0]))
         {
-            form = Connect(7);
+            form = App.Connect(7);
             Assert.Empty(dialogs.Seen);
         }
         Assert.Equal("Stop", form.Button_Start.Text);
@@ -125,7 +116,7 @@ public class ConnectTests
         using var controller = new Controller(8);
         controller.Send("NEW", "10 GOTO 10", "RUN");
         using var dialogs = new Dialogs(DialogResult.Cancel);
-        var form = Connect(8);
+        var form = App.Connect(8);
         try
         {
             Assert.Equal(new[] { "Dialog3" }, dialogs.Seen);
@@ -143,7 +134,7 @@ public class ConnectTests
     {
         using var controller = new Controller(9, "--delay", "3000");
         using var dialogs = new Dialogs(form => DialogResult.OK);
-        var form = Connect(9);
+        var form = App.Connect(9);
         try
         {
             Assert.Equal(new[] { "Dialog3" }, dialogs.Seen);

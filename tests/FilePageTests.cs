@@ -26,11 +26,7 @@ public class FilePageTests
     /// <summary>Connects and opens the file page; its first poll sends CMD$ 0, then a CR whose prompt is read here.</summary>
     private static Form1 Connect(int port)
     {
-        var form = App.Start();
-        form.ComboBox_PortNumber.Text = port.ToString();
-        form.ComboBox_mpccom.SelectedIndex = 0;
-        form.Button_Start.PerformClick();
-        App.Page(form, 6);
+        var form = App.Connect(port, 6);
         Assert.True(App.PumpUntil(() => form.ToolStripStatusLabel4.Text == "[CMD$ 0]"));
         Heard(form, "#");
         return form;

@@ -14,16 +14,6 @@ public class IoMbkCunetTests
         File.Delete(App.SettingsFile);
     }
 
-    private static Form1 Connect(int port, int page)
-    {
-        var form = App.Start();
-        form.ComboBox_PortNumber.Text = port.ToString();
-        form.ComboBox_mpccom.SelectedIndex = 0;
-        form.Button_Start.PerformClick();
-        App.Page(form, page);
-        return form;
-    }
-
     private static void Poll(Func<bool> condition) => Assert.True(App.PumpUntil(condition, 10000));
 
     private static void Enter(TextBox box, string text)
@@ -38,7 +28,7 @@ public class IoMbkCunetTests
         using var controller = new Controller(50);
         controller.Send("ON 194");
         using var dialogs = new Dialogs(new DialogResult[0]);
-        var form = Connect(50, 0);
+        var form = App.Connect(50, 0);
         try
         {
             Poll(() => form.Label_ip_status.Text == "&&H04" && form.Label_ip2.ForeColor == Color.Lime && form.Label_op_status.Text == "&&H00");
@@ -65,7 +55,7 @@ public class IoMbkCunetTests
     {
         using var controller = new Controller(51);
         controller.Send("ON 1", "ON -1");
-        var form = Connect(51, 0);
+        var form = App.Connect(51, 0);
         try
         {
             Poll(() => form.Label_op_status.Text == "&&H02" && form.Label_mio_status.Text == "&&H01");
@@ -97,7 +87,7 @@ public class IoMbkCunetTests
         using var controller = new Controller(52);
         controller.Send("ON 769", "ON 601", "ON -10");
         using var dialogs = new Dialogs(new DialogResult[0]);
-        var form = Connect(52, 0);
+        var form = App.Connect(52, 0);
         try
         {
             App.Scroll(form.VScrollBar_op, 48);
@@ -132,7 +122,7 @@ public class IoMbkCunetTests
         using var controller = new Controller(53);
         controller.Send("MBK(100~Wrd)=1234", "MBK(102~Lng)=-5", "MBK(8149~Wrd)=7");
         using var dialogs = new Dialogs(new DialogResult[0]);
-        var form = Connect(53, 4);
+        var form = App.Connect(53, 4);
         try
         {
             App.Scroll(form.VScrollBar_mbkdt, 100);
@@ -175,7 +165,7 @@ public class IoMbkCunetTests
     {
         using var controller = new Controller(54);
         controller.Send("ON 70315");
-        var form = Connect(54, 4);
+        var form = App.Connect(54, 4);
         try
         {
             using (var dialogs = new Dialogs(new DialogResult[0]))
@@ -214,7 +204,7 @@ public class IoMbkCunetTests
     {
         using var controller = new Controller(55);
         controller.Send("ON 2045", "ON 2000");
-        var form = Connect(55, 5);
+        var form = App.Connect(55, 5);
         try
         {
             using (var dialogs = new Dialogs(new DialogResult[0]))
@@ -324,7 +314,7 @@ public class IoMbkCunetTests
     public void SetMbkRefusesAnAddressOrValueThatIsNotANumber()
     {
         using var controller = new Controller(57);
-        var form = Connect(57, 4);
+        var form = App.Connect(57, 4);
         try
         {
             using var dialogs = new Dialogs(DialogResult.OK, DialogResult.OK);

@@ -21,15 +21,6 @@ public class MenuOptionTests
         File.Delete(App.SettingsFile);
     }
 
-    private static Form1 Connect(int port)
-    {
-        var form = App.Start();
-        form.ComboBox_PortNumber.Text = port.ToString();
-        form.ComboBox_mpccom.SelectedIndex = 0;
-        form.Button_Start.PerformClick();
-        return form;
-    }
-
     /// <summary>Raises a control's Click, as a mouse click does (a Label has no PerformClick).</summary>
     private static void Click(Control control)
     {
@@ -75,7 +66,7 @@ public class MenuOptionTests
         }
 
         using var controller = new Controller(21);
-        form = Connect(21);
+        form = App.Connect(21);
         try
         {
             Assert.Equal("Stop", form.Button_Start.Text);
@@ -168,7 +159,7 @@ public class MenuOptionTests
         Environment.SetEnvironmentVariable("PATH", pathDir + ":" + path);
         Environment.SetEnvironmentVariable("MPC_LAUNCHED_LOG", log);
         using var controller = new Controller(22);
-        var form = Connect(22);
+        var form = App.Connect(22);
         try
         {
             string[] Launched(int count)
@@ -219,7 +210,7 @@ public class MenuOptionTests
     public void TheEditorsRequestsIntoTextBoxHwdListPrintAndLoadOnTheFilePage()
     {
         using var controller = new Controller(24);
-        var form = Connect(24);
+        var form = App.Connect(24);
         var program = Path.GetFullPath("hwd.F2K");
         File.WriteAllText(program, "10 A=1\r\n");
         try
@@ -283,7 +274,7 @@ public class MenuOptionTests
         App.WriteSettings("ERRORLOGGING:=1\r\n");
         File.WriteAllText(ErrorLog, "old\r\n");
         using var controller = new Controller(26);
-        var form = Connect(26);
+        var form = App.Connect(26);
         try
         {
             Assert.False(File.Exists(ErrorLog));
@@ -319,7 +310,7 @@ public class MenuOptionTests
         App.WriteSettings("SERIALTMOUT:=400\r\nERRORLOGGING:=" + (logging ? 1 : 0) + "\r\n");
         using var controller = new Controller(27);
         controller.Send("NEW", "10 WAIT 600", "20 PR 1", "30 GOTO 10");
-        var form = Connect(27);
+        var form = App.Connect(27);
         try
         {
             App.Page(form, tab_file);

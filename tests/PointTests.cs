@@ -17,11 +17,7 @@ public class PointTests
     /// <summary>Connects to the stand-in on COM&lt;port&gt;, shows the Point page and chooses PG pg ("none" for none).</summary>
     private static Form1 Connect(int port, string pg)
     {
-        var form = App.Start();
-        form.ComboBox_PortNumber.Text = port.ToString();
-        form.ComboBox_mpccom.SelectedIndex = 0;
-        form.Button_Start.PerformClick();
-        App.Page(form, 3);
+        var form = App.Connect(port, 3);
         form.ComboBox_pgsel.SelectedIndex = form.ComboBox_pgsel.Items.IndexOf(pg);
         return form;
     }

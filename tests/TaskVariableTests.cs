@@ -27,13 +27,9 @@ public class TaskVariableTests
     {
         using var controller = new Controller(port, options);
         controller.Send(lines);
-        var form = App.Start();
+        var form = App.Connect(port, page);
         try
         {
-            form.ComboBox_PortNumber.Text = port.ToString();
-            form.ComboBox_mpccom.SelectedIndex = 0;
-            form.Button_Start.PerformClick();
-            App.Page(form, page);
             job(form);
         }
         finally

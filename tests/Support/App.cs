@@ -41,6 +41,17 @@ internal static class App
         while (DateTime.Now < end);
     }
 
+    /// <summary>Starts Form1, connects to the stand-in on COM&lt;port&gt; at 38400bps as a user does, and shows a page.</summary>
+    public static Form1 Connect(int port, int page = 0)
+    {
+        var form = Start();
+        form.ComboBox_PortNumber.Text = port.ToString();
+        form.ComboBox_mpccom.SelectedIndex = 0;
+        form.Button_Start.PerformClick();
+        Page(form, page);
+        return form;
+    }
+
     /// <summary>Pumps until the condition holds or the time runs out.</summary>
     public static bool PumpUntil(Func<bool> condition, int milliseconds = 5000)
     {
