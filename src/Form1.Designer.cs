@@ -2192,6 +2192,7 @@ namespace VB2010_MPC_Monitor
             this.ComboBox_RR.Name = "ComboBox_RR";
             this.ComboBox_RR.Size = new System.Drawing.Size(118, 20);
             this.ComboBox_RR.FormattingEnabled = true;
+            this.ComboBox_RR.Text = "RR(ALL_A)";
             //
             // Label_RR
             //
