@@ -93,7 +93,7 @@ namespace VB2010_MPC_Monitor
         [System.Runtime.InteropServices.DllImport("user32.dll")]
         private static extern int GetCaretPos(ref POINTAPI lpPoint);
 
-        // Color Color: MyApplication.CommonAppDataPath reads the application's instance.
+        // The partial files read MyApplication.CommonAppDataPath through this: the running application.
         private My.MyApplication MyApplication => My.MyProject.Application;
 
         private void Form1_Load(object sender, EventArgs e)
