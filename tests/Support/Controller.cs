@@ -30,6 +30,14 @@ internal sealed class Controller : IDisposable
             pid = int.Parse(script.StandardOutput.ReadToEnd().Trim());
             script.WaitForExit();
         }
+        // The link is there before the stand-in's own Mono process reads: on a cold machine that
+        // takes longer than the monitor's ReadTimeout, and its connect would show Dialog3.
+        using (var probe = new System.IO.Ports.SerialPort("COM" + Port, 38400) { ReadTimeout = 60000 })
+        {
+            probe.Open();
+            probe.Write("\r");
+            probe.ReadTo("#");
+        }
     }
 
     /// <summary>Types lines at the controller before the monitor connects, and leaves it as they left it.</summary>
