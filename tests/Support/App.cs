@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
@@ -11,6 +13,46 @@ namespace VB2010_MPC_Monitor.Tests;
 /// <summary>Starts the program's main form the way MyApplication.Run does, and pumps its messages.</summary>
 internal static class App
 {
+    private static readonly Dictionary<Form, DateTime> Unanswered = new Dictionary<Form, DateTime>();
+    private static readonly System.Threading.Timer Watchdog;
+
+    static App()
+    {
+        Watchdog = new System.Threading.Timer(_ => CloseUnanswered(), null, 1000, 1000);
+    }
+
+    /// <summary>
+    /// Closes a modal dialog that nothing has answered for 20 s and says which it was, so a test
+    /// that meets a dialog it did not expect goes on to its asserts instead of hanging the run.
+    /// </summary>
+    private static void CloseUnanswered()
+    {
+        try
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Modal || !form.Visible)
+                {
+                    Unanswered.Remove(form);
+                }
+                else if (!Unanswered.ContainsKey(form))
+                {
+                    Unanswered[form] = DateTime.Now;
+                }
+                else if (DateTime.Now - Unanswered[form] > TimeSpan.FromSeconds(20))
+                {
+                    Unanswered.Remove(form);
+                    Console.WriteLine("Closed a dialog nothing answered: " + Dialogs.TextOf(form));
+                    form.BeginInvoke(new Action(() => form.DialogResult = DialogResult.Cancel));
+                }
+            }
+        }
+        catch (InvalidOperationException)
+        {
+            // The forms changed while they were read: the next tick reads them again.
+        }
+    }
+
     public static string SettingsFile => MyProject.Application.CommonAppDataPath + "\\MPC_Monitor_Settings.txt";
 
     /// <summary>What WindowsFormsApplicationBase.Run hands the program: the words after the exe's name.</summary>
