@@ -47,9 +47,9 @@ internal static class App
                 }
             }
         }
-        catch (InvalidOperationException)
+        catch (Exception)
         {
-            // The forms changed while they were read: the next tick reads them again.
+            // The forms changed while this thread read them: the next tick reads them again.
         }
     }
 
