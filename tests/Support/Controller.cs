@@ -32,11 +32,17 @@ internal sealed class Controller : IDisposable
         }
         // The link is there before the stand-in's own Mono process reads: on a cold machine that
         // takes longer than the monitor's ReadTimeout, and its connect would show Dialog3.
-        using (var probe = new System.IO.Ports.SerialPort("COM" + Port, 38400) { ReadTimeout = 60000 })
+        try
         {
+            using var probe = new System.IO.Ports.SerialPort("COM" + Port, 38400) { ReadTimeout = 60000 };
             probe.Open();
             probe.Write("\r");
             probe.ReadTo("#");
+        }
+        catch
+        {
+            Dispose();
+            throw;
         }
     }
 
