@@ -396,7 +396,7 @@ public class FilePageTests
             var answer = new Timer { Interval = 50 };
             answer.Tick += (sender, e) =>
             {
-                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(open => open.Modal && open.Visible).ToList())
+                foreach (var dialog in Dialogs.Open())
                 {
                     if (dialog is not Form2 labels)
                     {

@@ -475,7 +475,7 @@ public class TaskVariableTests
             var deadline = DateTime.Now.AddSeconds(20);
             timer.Tick += (sender, e) =>
             {
-                var open = Application.OpenForms.Cast<Form>().Where(form => form.Modal && form.Visible).ToList();
+                var open = Dialogs.Open();
                 var next = open.FirstOrDefault(match);
                 if (queue.Count == 0 || open.Count == 0 || (next == null && DateTime.Now < deadline))
                 {

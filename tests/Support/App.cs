@@ -29,13 +29,14 @@ internal static class App
     {
         try
         {
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+            var open = Dialogs.Open();
+            foreach (var answered in Unanswered.Keys.Except(open).ToList())
             {
-                if (!form.Modal || !form.Visible)
-                {
-                    Unanswered.Remove(form);
-                }
-                else if (!Unanswered.ContainsKey(form))
+                Unanswered.Remove(answered);
+            }
+            foreach (var form in open)
+            {
+                if (!Unanswered.ContainsKey(form))
                 {
                     Unanswered[form] = DateTime.Now;
                 }

@@ -35,14 +35,13 @@ internal sealed class Dialogs : IDisposable
         return message != null ? (string)message.GetValue(form) : form.Name;
     }
 
+    /// <summary>The modal forms on screen now: the dialogs and message boxes waiting for an answer.</summary>
+    public static List<Form> Open() => Application.OpenForms.Cast<Form>().Where(form => form.Modal && form.Visible).ToList();
+
     private void Answer()
     {
-        foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+        foreach (var form in Open())
         {
-            if (!form.Modal || !form.Visible)
-            {
-                continue;
-            }
             Seen.Add(TextOf(form));
             form.DialogResult = answers.Count > 0 ? answers.Dequeue()(form) : DialogResult.Cancel;
         }
