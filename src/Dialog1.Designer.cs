@@ -31,6 +31,15 @@ namespace VB2010_MPC_Monitor
 		[AccessedThroughProperty("ComboBox_FontSize")]
 		private ComboBox _ComboBox_FontSize;
 
+		[AccessedThroughProperty("Label_serialtimeout")]
+		private Label _Label_serialtimeout;
+
+		[AccessedThroughProperty("Label_Serialdelay")]
+		private Label _Label_Serialdelay;
+
+		[AccessedThroughProperty("Label_FontSize")]
+		private Label _Label_FontSize;
+
 		[AccessedThroughProperty("OK_Button")]
 		private Button _OK_Button;
 
@@ -67,6 +76,9 @@ namespace VB2010_MPC_Monitor
 			this.CheckBox_no_version_check = new CheckBox();
 			this.CheckBox_ErrorLog = new CheckBox();
 			this.ComboBox_FontSize = new ComboBox();
+			this.Label_serialtimeout = new Label();
+			this.Label_Serialdelay = new Label();
+			this.Label_FontSize = new Label();
 			this.OK_Button = new Button();
 			this.Cancel_Button = new Button();
 			this.SuspendLayout();
@@ -117,6 +129,27 @@ namespace VB2010_MPC_Monitor
 			this.ComboBox_FontSize.TabIndex = 5;
 			this.ComboBox_FontSize.Items.AddRange(new object[] { "9", "10", "11", "12", "14", "16" });
 			//
+			//Label_serialtimeout
+			//
+			this.Label_serialtimeout.Location = new Point(98, 15);
+			this.Label_serialtimeout.Name = "Label_serialtimeout";
+			this.Label_serialtimeout.Size = new Size(190, 12);
+			this.Label_serialtimeout.Text = "Serial read timeout [ms]";
+			//
+			//Label_Serialdelay
+			//
+			this.Label_Serialdelay.Location = new Point(98, 43);
+			this.Label_Serialdelay.Name = "Label_Serialdelay";
+			this.Label_Serialdelay.Size = new Size(190, 12);
+			this.Label_Serialdelay.Text = "Write/read delay [ms]";
+			//
+			//Label_FontSize
+			//
+			this.Label_FontSize.Location = new Point(98, 138);
+			this.Label_FontSize.Name = "Label_FontSize";
+			this.Label_FontSize.Size = new Size(190, 12);
+			this.Label_FontSize.Text = "Print font size";
+			//
 			//OK_Button
 			//
 			this.OK_Button.Location = new Point(126, 158);
@@ -146,6 +179,9 @@ namespace VB2010_MPC_Monitor
 			this.Controls.Add(this.CheckBox_no_version_check);
 			this.Controls.Add(this.CheckBox_ErrorLog);
 			this.Controls.Add(this.ComboBox_FontSize);
+			this.Controls.Add(this.Label_serialtimeout);
+			this.Controls.Add(this.Label_Serialdelay);
+			this.Controls.Add(this.Label_FontSize);
 			this.Controls.Add(this.OK_Button);
 			this.Controls.Add(this.Cancel_Button);
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -234,6 +270,45 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				_ComboBox_FontSize = value;
+			}
+		}
+
+		internal virtual Label Label_serialtimeout
+		{
+			get
+			{
+				return _Label_serialtimeout;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label_serialtimeout = value;
+			}
+		}
+
+		internal virtual Label Label_Serialdelay
+		{
+			get
+			{
+				return _Label_Serialdelay;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label_Serialdelay = value;
+			}
+		}
+
+		internal virtual Label Label_FontSize
+		{
+			get
+			{
+				return _Label_FontSize;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label_FontSize = value;
 			}
 		}
 

@@ -667,5 +667,11 @@ namespace VB2010_MPC_Monitor
                     _Button_pntmax_set.Click += e;
             }
         }
+
+        private global::System.Windows.Forms.Label _Label_JogFeed;
+        internal virtual System.Windows.Forms.Label Label_JogFeed { get { return _Label_JogFeed; } set { _Label_JogFeed = value; } }
+
+        private global::System.Windows.Forms.Label _Label_JogDistan;
+        internal virtual System.Windows.Forms.Label Label_JogDistan { get { return _Label_JogDistan; } set { _Label_JogDistan = value; } }
     }
 }

@@ -298,6 +298,8 @@ namespace VB2010_MPC_Monitor
             this.Button_setp = new System.Windows.Forms.Button();
             this.ComboBox_JogFeed = new System.Windows.Forms.ComboBox();
             this.ComboBox_JogDistan = new System.Windows.Forms.ComboBox();
+            this.Label_JogFeed = new System.Windows.Forms.Label();
+            this.Label_JogDistan = new System.Windows.Forms.Label();
             this.Button_JogXCW = new System.Windows.Forms.Button();
             this.Button_JogXCCW = new System.Windows.Forms.Button();
             this.Button_JogXSTP = new System.Windows.Forms.Button();
@@ -648,6 +650,8 @@ namespace VB2010_MPC_Monitor
             this.TabPage2.Controls.Add(this.Button_JogXSTP);
             this.TabPage2.Controls.Add(this.Button_JogXCCW);
             this.TabPage2.Controls.Add(this.Button_JogXCW);
+            this.TabPage2.Controls.Add(this.Label_JogDistan);
+            this.TabPage2.Controls.Add(this.Label_JogFeed);
             this.TabPage2.Controls.Add(this.ComboBox_JogDistan);
             this.TabPage2.Controls.Add(this.ComboBox_JogFeed);
             this.TabPage2.Controls.Add(this.GroupBox_pnt_setp);
@@ -799,7 +803,7 @@ namespace VB2010_MPC_Monitor
             this.Label_op0.Location = new System.Drawing.Point(80, 74);
             this.Label_op0.Name = "Label_op0";
             this.Label_op0.Size = new System.Drawing.Size(110, 18);
-            this.Label_op0.Text = "";
+            this.Label_op0.Text = "●";
             this.Label_op0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_op1
@@ -815,7 +819,7 @@ namespace VB2010_MPC_Monitor
             this.Label_op1.Location = new System.Drawing.Point(80, 102);
             this.Label_op1.Name = "Label_op1";
             this.Label_op1.Size = new System.Drawing.Size(110, 18);
-            this.Label_op1.Text = "";
+            this.Label_op1.Text = "●";
             this.Label_op1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_op2
@@ -831,7 +835,7 @@ namespace VB2010_MPC_Monitor
             this.Label_op2.Location = new System.Drawing.Point(80, 130);
             this.Label_op2.Name = "Label_op2";
             this.Label_op2.Size = new System.Drawing.Size(110, 18);
-            this.Label_op2.Text = "";
+            this.Label_op2.Text = "●";
             this.Label_op2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_op3
@@ -847,7 +851,7 @@ namespace VB2010_MPC_Monitor
             this.Label_op3.Location = new System.Drawing.Point(80, 158);
             this.Label_op3.Name = "Label_op3";
             this.Label_op3.Size = new System.Drawing.Size(110, 18);
-            this.Label_op3.Text = "";
+            this.Label_op3.Text = "●";
             this.Label_op3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_op4
@@ -863,7 +867,7 @@ namespace VB2010_MPC_Monitor
             this.Label_op4.Location = new System.Drawing.Point(80, 186);
             this.Label_op4.Name = "Label_op4";
             this.Label_op4.Size = new System.Drawing.Size(110, 18);
-            this.Label_op4.Text = "";
+            this.Label_op4.Text = "●";
             this.Label_op4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_op5
@@ -879,7 +883,7 @@ namespace VB2010_MPC_Monitor
             this.Label_op5.Location = new System.Drawing.Point(80, 214);
             this.Label_op5.Name = "Label_op5";
             this.Label_op5.Size = new System.Drawing.Size(110, 18);
-            this.Label_op5.Text = "";
+            this.Label_op5.Text = "●";
             this.Label_op5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_op6
@@ -895,7 +899,7 @@ namespace VB2010_MPC_Monitor
             this.Label_op6.Location = new System.Drawing.Point(80, 242);
             this.Label_op6.Name = "Label_op6";
             this.Label_op6.Size = new System.Drawing.Size(110, 18);
-            this.Label_op6.Text = "";
+            this.Label_op6.Text = "●";
             this.Label_op6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_op7
@@ -911,7 +915,7 @@ namespace VB2010_MPC_Monitor
             this.Label_op7.Location = new System.Drawing.Point(80, 270);
             this.Label_op7.Name = "Label_op7";
             this.Label_op7.Size = new System.Drawing.Size(110, 18);
-            this.Label_op7.Text = "";
+            this.Label_op7.Text = "●";
             this.Label_op7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_op_status
@@ -1010,7 +1014,7 @@ namespace VB2010_MPC_Monitor
             this.Label_ip0.Location = new System.Drawing.Point(80, 74);
             this.Label_ip0.Name = "Label_ip0";
             this.Label_ip0.Size = new System.Drawing.Size(110, 18);
-            this.Label_ip0.Text = "";
+            this.Label_ip0.Text = "●";
             this.Label_ip0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_ipn1
@@ -1025,7 +1029,7 @@ namespace VB2010_MPC_Monitor
             this.Label_ip1.Location = new System.Drawing.Point(80, 102);
             this.Label_ip1.Name = "Label_ip1";
             this.Label_ip1.Size = new System.Drawing.Size(110, 18);
-            this.Label_ip1.Text = "";
+            this.Label_ip1.Text = "●";
             this.Label_ip1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_ipn2
@@ -1040,7 +1044,7 @@ namespace VB2010_MPC_Monitor
             this.Label_ip2.Location = new System.Drawing.Point(80, 130);
             this.Label_ip2.Name = "Label_ip2";
             this.Label_ip2.Size = new System.Drawing.Size(110, 18);
-            this.Label_ip2.Text = "";
+            this.Label_ip2.Text = "●";
             this.Label_ip2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_ipn3
@@ -1055,7 +1059,7 @@ namespace VB2010_MPC_Monitor
             this.Label_ip3.Location = new System.Drawing.Point(80, 158);
             this.Label_ip3.Name = "Label_ip3";
             this.Label_ip3.Size = new System.Drawing.Size(110, 18);
-            this.Label_ip3.Text = "";
+            this.Label_ip3.Text = "●";
             this.Label_ip3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_ipn4
@@ -1070,7 +1074,7 @@ namespace VB2010_MPC_Monitor
             this.Label_ip4.Location = new System.Drawing.Point(80, 186);
             this.Label_ip4.Name = "Label_ip4";
             this.Label_ip4.Size = new System.Drawing.Size(110, 18);
-            this.Label_ip4.Text = "";
+            this.Label_ip4.Text = "●";
             this.Label_ip4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_ipn5
@@ -1085,7 +1089,7 @@ namespace VB2010_MPC_Monitor
             this.Label_ip5.Location = new System.Drawing.Point(80, 214);
             this.Label_ip5.Name = "Label_ip5";
             this.Label_ip5.Size = new System.Drawing.Size(110, 18);
-            this.Label_ip5.Text = "";
+            this.Label_ip5.Text = "●";
             this.Label_ip5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_ipn6
@@ -1100,7 +1104,7 @@ namespace VB2010_MPC_Monitor
             this.Label_ip6.Location = new System.Drawing.Point(80, 242);
             this.Label_ip6.Name = "Label_ip6";
             this.Label_ip6.Size = new System.Drawing.Size(110, 18);
-            this.Label_ip6.Text = "";
+            this.Label_ip6.Text = "●";
             this.Label_ip6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_ipn7
@@ -1115,7 +1119,7 @@ namespace VB2010_MPC_Monitor
             this.Label_ip7.Location = new System.Drawing.Point(80, 270);
             this.Label_ip7.Name = "Label_ip7";
             this.Label_ip7.Size = new System.Drawing.Size(110, 18);
-            this.Label_ip7.Text = "";
+            this.Label_ip7.Text = "●";
             this.Label_ip7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_ip_status
@@ -1208,7 +1212,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mio0.Location = new System.Drawing.Point(80, 74);
             this.Label_mio0.Name = "Label_mio0";
             this.Label_mio0.Size = new System.Drawing.Size(110, 18);
-            this.Label_mio0.Text = "";
+            this.Label_mio0.Text = "●";
             this.Label_mio0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mio1
@@ -1224,7 +1228,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mio1.Location = new System.Drawing.Point(80, 102);
             this.Label_mio1.Name = "Label_mio1";
             this.Label_mio1.Size = new System.Drawing.Size(110, 18);
-            this.Label_mio1.Text = "";
+            this.Label_mio1.Text = "●";
             this.Label_mio1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mio2
@@ -1240,7 +1244,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mio2.Location = new System.Drawing.Point(80, 130);
             this.Label_mio2.Name = "Label_mio2";
             this.Label_mio2.Size = new System.Drawing.Size(110, 18);
-            this.Label_mio2.Text = "";
+            this.Label_mio2.Text = "●";
             this.Label_mio2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mio3
@@ -1256,7 +1260,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mio3.Location = new System.Drawing.Point(80, 158);
             this.Label_mio3.Name = "Label_mio3";
             this.Label_mio3.Size = new System.Drawing.Size(110, 18);
-            this.Label_mio3.Text = "";
+            this.Label_mio3.Text = "●";
             this.Label_mio3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mio4
@@ -1272,7 +1276,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mio4.Location = new System.Drawing.Point(80, 186);
             this.Label_mio4.Name = "Label_mio4";
             this.Label_mio4.Size = new System.Drawing.Size(110, 18);
-            this.Label_mio4.Text = "";
+            this.Label_mio4.Text = "●";
             this.Label_mio4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mio5
@@ -1288,7 +1292,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mio5.Location = new System.Drawing.Point(80, 214);
             this.Label_mio5.Name = "Label_mio5";
             this.Label_mio5.Size = new System.Drawing.Size(110, 18);
-            this.Label_mio5.Text = "";
+            this.Label_mio5.Text = "●";
             this.Label_mio5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mio6
@@ -1304,7 +1308,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mio6.Location = new System.Drawing.Point(80, 242);
             this.Label_mio6.Name = "Label_mio6";
             this.Label_mio6.Size = new System.Drawing.Size(110, 18);
-            this.Label_mio6.Text = "";
+            this.Label_mio6.Text = "●";
             this.Label_mio6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mio7
@@ -1320,7 +1324,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mio7.Location = new System.Drawing.Point(80, 270);
             this.Label_mio7.Name = "Label_mio7";
             this.Label_mio7.Size = new System.Drawing.Size(110, 18);
-            this.Label_mio7.Text = "";
+            this.Label_mio7.Text = "●";
             this.Label_mio7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_mio_status
@@ -1421,7 +1425,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_out0.Location = new System.Drawing.Point(80, 74);
             this.Label_cu_out0.Name = "Label_cu_out0";
             this.Label_cu_out0.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_out0.Text = "";
+            this.Label_cu_out0.Text = "●";
             this.Label_cu_out0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_cunet1
@@ -1437,7 +1441,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_out1.Location = new System.Drawing.Point(80, 102);
             this.Label_cu_out1.Name = "Label_cu_out1";
             this.Label_cu_out1.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_out1.Text = "";
+            this.Label_cu_out1.Text = "●";
             this.Label_cu_out1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_cunet2
@@ -1453,7 +1457,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_out2.Location = new System.Drawing.Point(80, 130);
             this.Label_cu_out2.Name = "Label_cu_out2";
             this.Label_cu_out2.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_out2.Text = "";
+            this.Label_cu_out2.Text = "●";
             this.Label_cu_out2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_cunet3
@@ -1469,7 +1473,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_out3.Location = new System.Drawing.Point(80, 158);
             this.Label_cu_out3.Name = "Label_cu_out3";
             this.Label_cu_out3.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_out3.Text = "";
+            this.Label_cu_out3.Text = "●";
             this.Label_cu_out3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_cunet4
@@ -1485,7 +1489,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_out4.Location = new System.Drawing.Point(80, 186);
             this.Label_cu_out4.Name = "Label_cu_out4";
             this.Label_cu_out4.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_out4.Text = "";
+            this.Label_cu_out4.Text = "●";
             this.Label_cu_out4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_cunet5
@@ -1501,7 +1505,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_out5.Location = new System.Drawing.Point(80, 214);
             this.Label_cu_out5.Name = "Label_cu_out5";
             this.Label_cu_out5.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_out5.Text = "";
+            this.Label_cu_out5.Text = "●";
             this.Label_cu_out5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_cunet6
@@ -1517,7 +1521,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_out6.Location = new System.Drawing.Point(80, 242);
             this.Label_cu_out6.Name = "Label_cu_out6";
             this.Label_cu_out6.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_out6.Text = "";
+            this.Label_cu_out6.Text = "●";
             this.Label_cu_out6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_cunet7
@@ -1533,7 +1537,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_out7.Location = new System.Drawing.Point(80, 270);
             this.Label_cu_out7.Name = "Label_cu_out7";
             this.Label_cu_out7.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_out7.Text = "";
+            this.Label_cu_out7.Text = "●";
             this.Label_cu_out7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_cu_out_status
@@ -1632,7 +1636,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_in0.Location = new System.Drawing.Point(80, 74);
             this.Label_cu_in0.Name = "Label_cu_in0";
             this.Label_cu_in0.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_in0.Text = "";
+            this.Label_cu_in0.Text = "●";
             this.Label_cu_in0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_cu_inn1
@@ -1647,7 +1651,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_in1.Location = new System.Drawing.Point(80, 102);
             this.Label_cu_in1.Name = "Label_cu_in1";
             this.Label_cu_in1.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_in1.Text = "";
+            this.Label_cu_in1.Text = "●";
             this.Label_cu_in1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_cu_inn2
@@ -1662,7 +1666,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_in2.Location = new System.Drawing.Point(80, 130);
             this.Label_cu_in2.Name = "Label_cu_in2";
             this.Label_cu_in2.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_in2.Text = "";
+            this.Label_cu_in2.Text = "●";
             this.Label_cu_in2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_cu_inn3
@@ -1677,7 +1681,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_in3.Location = new System.Drawing.Point(80, 158);
             this.Label_cu_in3.Name = "Label_cu_in3";
             this.Label_cu_in3.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_in3.Text = "";
+            this.Label_cu_in3.Text = "●";
             this.Label_cu_in3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_cu_inn4
@@ -1692,7 +1696,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_in4.Location = new System.Drawing.Point(80, 186);
             this.Label_cu_in4.Name = "Label_cu_in4";
             this.Label_cu_in4.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_in4.Text = "";
+            this.Label_cu_in4.Text = "●";
             this.Label_cu_in4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_cu_inn5
@@ -1707,7 +1711,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_in5.Location = new System.Drawing.Point(80, 214);
             this.Label_cu_in5.Name = "Label_cu_in5";
             this.Label_cu_in5.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_in5.Text = "";
+            this.Label_cu_in5.Text = "●";
             this.Label_cu_in5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_cu_inn6
@@ -1722,7 +1726,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_in6.Location = new System.Drawing.Point(80, 242);
             this.Label_cu_in6.Name = "Label_cu_in6";
             this.Label_cu_in6.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_in6.Text = "";
+            this.Label_cu_in6.Text = "●";
             this.Label_cu_in6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_cu_inn7
@@ -1737,7 +1741,7 @@ namespace VB2010_MPC_Monitor
             this.Label_cu_in7.Location = new System.Drawing.Point(80, 270);
             this.Label_cu_in7.Name = "Label_cu_in7";
             this.Label_cu_in7.Size = new System.Drawing.Size(110, 18);
-            this.Label_cu_in7.Text = "";
+            this.Label_cu_in7.Text = "●";
             this.Label_cu_in7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_cu_in_status
@@ -2528,7 +2532,7 @@ namespace VB2010_MPC_Monitor
             this.VScrollBar_pnt.Size = new System.Drawing.Size(17, 160);
             this.VScrollBar_pnt.Minimum = 0;
             this.VScrollBar_pnt.Maximum = 7002;
-            this.VScrollBar_pnt.LargeChange = 1;
+            this.VScrollBar_pnt.LargeChange = 5;
             this.VScrollBar_pnt.SmallChange = 1;
             //
             // GroupBox_pmove
@@ -2605,9 +2609,23 @@ namespace VB2010_MPC_Monitor
             this.Button_setp.Text = "SETP";
             this.Button_setp.UseVisualStyleBackColor = true;
             //
+            // Label_JogFeed
+            //
+            this.Label_JogFeed.Location = new System.Drawing.Point(568, 283);
+            this.Label_JogFeed.Name = "Label_JogFeed";
+            this.Label_JogFeed.Size = new System.Drawing.Size(80, 16);
+            this.Label_JogFeed.Text = "Jog Feed";
+            //
+            // Label_JogDistan
+            //
+            this.Label_JogDistan.Location = new System.Drawing.Point(654, 283);
+            this.Label_JogDistan.Name = "Label_JogDistan";
+            this.Label_JogDistan.Size = new System.Drawing.Size(80, 16);
+            this.Label_JogDistan.Text = "Jog Distance";
+            //
             // ComboBox_JogFeed
             //
-            this.ComboBox_JogFeed.Location = new System.Drawing.Point(568, 290);
+            this.ComboBox_JogFeed.Location = new System.Drawing.Point(568, 300);
             this.ComboBox_JogFeed.Name = "ComboBox_JogFeed";
             this.ComboBox_JogFeed.Size = new System.Drawing.Size(80, 20);
             this.ComboBox_JogFeed.FormattingEnabled = true;
@@ -2615,7 +2633,7 @@ namespace VB2010_MPC_Monitor
             //
             // ComboBox_JogDistan
             //
-            this.ComboBox_JogDistan.Location = new System.Drawing.Point(654, 290);
+            this.ComboBox_JogDistan.Location = new System.Drawing.Point(654, 300);
             this.ComboBox_JogDistan.Name = "ComboBox_JogDistan";
             this.ComboBox_JogDistan.Size = new System.Drawing.Size(80, 20);
             this.ComboBox_JogDistan.FormattingEnabled = true;
@@ -2623,7 +2641,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogXCW
             //
-            this.Button_JogXCW.Location = new System.Drawing.Point(568, 318);
+            this.Button_JogXCW.Location = new System.Drawing.Point(568, 328);
             this.Button_JogXCW.Name = "Button_JogXCW";
             this.Button_JogXCW.Size = new System.Drawing.Size(56, 23);
             this.Button_JogXCW.Text = "X+";
@@ -2631,7 +2649,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogXCCW
             //
-            this.Button_JogXCCW.Location = new System.Drawing.Point(628, 318);
+            this.Button_JogXCCW.Location = new System.Drawing.Point(628, 328);
             this.Button_JogXCCW.Name = "Button_JogXCCW";
             this.Button_JogXCCW.Size = new System.Drawing.Size(56, 23);
             this.Button_JogXCCW.Text = "X-";
@@ -2639,7 +2657,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogXSTP
             //
-            this.Button_JogXSTP.Location = new System.Drawing.Point(688, 318);
+            this.Button_JogXSTP.Location = new System.Drawing.Point(688, 328);
             this.Button_JogXSTP.Name = "Button_JogXSTP";
             this.Button_JogXSTP.Size = new System.Drawing.Size(56, 23);
             this.Button_JogXSTP.Text = "X Stop";
@@ -2647,7 +2665,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogYCW
             //
-            this.Button_JogYCW.Location = new System.Drawing.Point(568, 346);
+            this.Button_JogYCW.Location = new System.Drawing.Point(568, 356);
             this.Button_JogYCW.Name = "Button_JogYCW";
             this.Button_JogYCW.Size = new System.Drawing.Size(56, 23);
             this.Button_JogYCW.Text = "Y+";
@@ -2655,7 +2673,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogYCCW
             //
-            this.Button_JogYCCW.Location = new System.Drawing.Point(628, 346);
+            this.Button_JogYCCW.Location = new System.Drawing.Point(628, 356);
             this.Button_JogYCCW.Name = "Button_JogYCCW";
             this.Button_JogYCCW.Size = new System.Drawing.Size(56, 23);
             this.Button_JogYCCW.Text = "Y-";
@@ -2663,7 +2681,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogYSTP
             //
-            this.Button_JogYSTP.Location = new System.Drawing.Point(688, 346);
+            this.Button_JogYSTP.Location = new System.Drawing.Point(688, 356);
             this.Button_JogYSTP.Name = "Button_JogYSTP";
             this.Button_JogYSTP.Size = new System.Drawing.Size(56, 23);
             this.Button_JogYSTP.Text = "Y Stop";
@@ -2671,7 +2689,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogUCw
             //
-            this.Button_JogUCw.Location = new System.Drawing.Point(568, 374);
+            this.Button_JogUCw.Location = new System.Drawing.Point(568, 384);
             this.Button_JogUCw.Name = "Button_JogUCw";
             this.Button_JogUCw.Size = new System.Drawing.Size(56, 23);
             this.Button_JogUCw.Text = "U+";
@@ -2679,7 +2697,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogUCCW
             //
-            this.Button_JogUCCW.Location = new System.Drawing.Point(628, 374);
+            this.Button_JogUCCW.Location = new System.Drawing.Point(628, 384);
             this.Button_JogUCCW.Name = "Button_JogUCCW";
             this.Button_JogUCCW.Size = new System.Drawing.Size(56, 23);
             this.Button_JogUCCW.Text = "U-";
@@ -2687,7 +2705,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogUSTP
             //
-            this.Button_JogUSTP.Location = new System.Drawing.Point(688, 374);
+            this.Button_JogUSTP.Location = new System.Drawing.Point(688, 384);
             this.Button_JogUSTP.Name = "Button_JogUSTP";
             this.Button_JogUSTP.Size = new System.Drawing.Size(56, 23);
             this.Button_JogUSTP.Text = "U Stop";
@@ -2695,7 +2713,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogZCW
             //
-            this.Button_JogZCW.Location = new System.Drawing.Point(568, 402);
+            this.Button_JogZCW.Location = new System.Drawing.Point(568, 412);
             this.Button_JogZCW.Name = "Button_JogZCW";
             this.Button_JogZCW.Size = new System.Drawing.Size(56, 23);
             this.Button_JogZCW.Text = "Z+";
@@ -2703,7 +2721,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogZCCW
             //
-            this.Button_JogZCCW.Location = new System.Drawing.Point(628, 402);
+            this.Button_JogZCCW.Location = new System.Drawing.Point(628, 412);
             this.Button_JogZCCW.Name = "Button_JogZCCW";
             this.Button_JogZCCW.Size = new System.Drawing.Size(56, 23);
             this.Button_JogZCCW.Text = "Z-";
@@ -2711,7 +2729,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogZSTP
             //
-            this.Button_JogZSTP.Location = new System.Drawing.Point(688, 402);
+            this.Button_JogZSTP.Location = new System.Drawing.Point(688, 412);
             this.Button_JogZSTP.Name = "Button_JogZSTP";
             this.Button_JogZSTP.Size = new System.Drawing.Size(56, 23);
             this.Button_JogZSTP.Text = "Z Stop";
@@ -2719,7 +2737,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_JogTeach
             //
-            this.Button_JogTeach.Location = new System.Drawing.Point(568, 432);
+            this.Button_JogTeach.Location = new System.Drawing.Point(568, 442);
             this.Button_JogTeach.Name = "Button_JogTeach";
             this.Button_JogTeach.Size = new System.Drawing.Size(120, 23);
             this.Button_JogTeach.Text = "Teach";
@@ -2903,7 +2921,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio0.Location = new System.Drawing.Point(80, 48);
             this.Label_mbkio0.Name = "Label_mbkio0";
             this.Label_mbkio0.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio0.Text = "";
+            this.Label_mbkio0.Text = "●";
             this.Label_mbkio0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio1
@@ -2919,7 +2937,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio1.Location = new System.Drawing.Point(80, 73);
             this.Label_mbkio1.Name = "Label_mbkio1";
             this.Label_mbkio1.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio1.Text = "";
+            this.Label_mbkio1.Text = "●";
             this.Label_mbkio1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio2
@@ -2935,7 +2953,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio2.Location = new System.Drawing.Point(80, 98);
             this.Label_mbkio2.Name = "Label_mbkio2";
             this.Label_mbkio2.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio2.Text = "";
+            this.Label_mbkio2.Text = "●";
             this.Label_mbkio2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio3
@@ -2951,7 +2969,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio3.Location = new System.Drawing.Point(80, 123);
             this.Label_mbkio3.Name = "Label_mbkio3";
             this.Label_mbkio3.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio3.Text = "";
+            this.Label_mbkio3.Text = "●";
             this.Label_mbkio3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio4
@@ -2967,7 +2985,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio4.Location = new System.Drawing.Point(80, 148);
             this.Label_mbkio4.Name = "Label_mbkio4";
             this.Label_mbkio4.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio4.Text = "";
+            this.Label_mbkio4.Text = "●";
             this.Label_mbkio4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio5
@@ -2983,7 +3001,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio5.Location = new System.Drawing.Point(80, 173);
             this.Label_mbkio5.Name = "Label_mbkio5";
             this.Label_mbkio5.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio5.Text = "";
+            this.Label_mbkio5.Text = "●";
             this.Label_mbkio5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio6
@@ -2999,7 +3017,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio6.Location = new System.Drawing.Point(80, 198);
             this.Label_mbkio6.Name = "Label_mbkio6";
             this.Label_mbkio6.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio6.Text = "";
+            this.Label_mbkio6.Text = "●";
             this.Label_mbkio6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio7
@@ -3015,7 +3033,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio7.Location = new System.Drawing.Point(80, 223);
             this.Label_mbkio7.Name = "Label_mbkio7";
             this.Label_mbkio7.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio7.Text = "";
+            this.Label_mbkio7.Text = "●";
             this.Label_mbkio7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio8
@@ -3031,7 +3049,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio8.Location = new System.Drawing.Point(80, 248);
             this.Label_mbkio8.Name = "Label_mbkio8";
             this.Label_mbkio8.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio8.Text = "";
+            this.Label_mbkio8.Text = "●";
             this.Label_mbkio8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio9
@@ -3047,7 +3065,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio9.Location = new System.Drawing.Point(80, 273);
             this.Label_mbkio9.Name = "Label_mbkio9";
             this.Label_mbkio9.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio9.Text = "";
+            this.Label_mbkio9.Text = "●";
             this.Label_mbkio9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio10
@@ -3063,7 +3081,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio10.Location = new System.Drawing.Point(80, 298);
             this.Label_mbkio10.Name = "Label_mbkio10";
             this.Label_mbkio10.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio10.Text = "";
+            this.Label_mbkio10.Text = "●";
             this.Label_mbkio10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio11
@@ -3079,7 +3097,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio11.Location = new System.Drawing.Point(80, 323);
             this.Label_mbkio11.Name = "Label_mbkio11";
             this.Label_mbkio11.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio11.Text = "";
+            this.Label_mbkio11.Text = "●";
             this.Label_mbkio11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio12
@@ -3095,7 +3113,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio12.Location = new System.Drawing.Point(80, 348);
             this.Label_mbkio12.Name = "Label_mbkio12";
             this.Label_mbkio12.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio12.Text = "";
+            this.Label_mbkio12.Text = "●";
             this.Label_mbkio12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio13
@@ -3111,7 +3129,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio13.Location = new System.Drawing.Point(80, 373);
             this.Label_mbkio13.Name = "Label_mbkio13";
             this.Label_mbkio13.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio13.Text = "";
+            this.Label_mbkio13.Text = "●";
             this.Label_mbkio13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio14
@@ -3127,7 +3145,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio14.Location = new System.Drawing.Point(80, 398);
             this.Label_mbkio14.Name = "Label_mbkio14";
             this.Label_mbkio14.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio14.Text = "";
+            this.Label_mbkio14.Text = "●";
             this.Label_mbkio14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Button_mbkio15
@@ -3143,7 +3161,7 @@ namespace VB2010_MPC_Monitor
             this.Label_mbkio15.Location = new System.Drawing.Point(80, 423);
             this.Label_mbkio15.Name = "Label_mbkio15";
             this.Label_mbkio15.Size = new System.Drawing.Size(110, 18);
-            this.Label_mbkio15.Text = "";
+            this.Label_mbkio15.Text = "●";
             this.Label_mbkio15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             //
             // Label_mbkio_status
@@ -3480,7 +3498,7 @@ namespace VB2010_MPC_Monitor
             this.GroupBox_BKP.Controls.Add(this.Button_BKP_T);
             this.GroupBox_BKP.Controls.Add(this.Button_BKP_N);
             this.GroupBox_BKP.Controls.Add(this.Button_BKP_U);
-            this.GroupBox_BKP.Location = new System.Drawing.Point(6, 152);
+            this.GroupBox_BKP.Location = new System.Drawing.Point(6, 186);
             this.GroupBox_BKP.Name = "GroupBox_BKP";
             this.GroupBox_BKP.Size = new System.Drawing.Size(746, 48);
             this.GroupBox_BKP.Text = "BKP";
@@ -3527,19 +3545,19 @@ namespace VB2010_MPC_Monitor
             //
             this.Button_BKP_B.Location = new System.Drawing.Point(300, 18);
             this.Button_BKP_B.Name = "Button_BKP_B";
-            this.Button_BKP_B.Size = new System.Drawing.Size(42, 23);
+            this.Button_BKP_B.Size = new System.Drawing.Size(60, 23);
             this.Button_BKP_B.Text = "BKP n";
             this.Button_BKP_B.UseVisualStyleBackColor = true;
             //
             // TextBox_BKP_B
             //
-            this.TextBox_BKP_B.Location = new System.Drawing.Point(346, 20);
+            this.TextBox_BKP_B.Location = new System.Drawing.Point(364, 20);
             this.TextBox_BKP_B.Name = "TextBox_BKP_B";
             this.TextBox_BKP_B.Size = new System.Drawing.Size(60, 19);
             //
             // Button_BKP_BKP
             //
-            this.Button_BKP_BKP.Location = new System.Drawing.Point(414, 18);
+            this.Button_BKP_BKP.Location = new System.Drawing.Point(432, 18);
             this.Button_BKP_BKP.Name = "Button_BKP_BKP";
             this.Button_BKP_BKP.Size = new System.Drawing.Size(60, 23);
             this.Button_BKP_BKP.Text = "BKP";
@@ -3547,7 +3565,7 @@ namespace VB2010_MPC_Monitor
             //
             // Button_BKP_Clr
             //
-            this.Button_BKP_Clr.Location = new System.Drawing.Point(480, 18);
+            this.Button_BKP_Clr.Location = new System.Drawing.Point(498, 18);
             this.Button_BKP_Clr.Name = "Button_BKP_Clr";
             this.Button_BKP_Clr.Size = new System.Drawing.Size(60, 23);
             this.Button_BKP_Clr.Text = "BKP 0";
@@ -3556,15 +3574,15 @@ namespace VB2010_MPC_Monitor
             // Panel_Richtextbox
             //
             this.Panel_Richtextbox.Controls.Add(this.RichTextBox_print);
-            this.Panel_Richtextbox.Location = new System.Drawing.Point(6, 204);
+            this.Panel_Richtextbox.Location = new System.Drawing.Point(6, 238);
             this.Panel_Richtextbox.Name = "Panel_Richtextbox";
-            this.Panel_Richtextbox.Size = new System.Drawing.Size(746, 300);
+            this.Panel_Richtextbox.Size = new System.Drawing.Size(746, 270);
             //
             // RichTextBox_print
             //
             this.RichTextBox_print.Location = new System.Drawing.Point(0, 0);
             this.RichTextBox_print.Name = "RichTextBox_print";
-            this.RichTextBox_print.Size = new System.Drawing.Size(746, 300);
+            this.RichTextBox_print.Size = new System.Drawing.Size(746, 270);
             this.RichTextBox_print.Text = "";
             this.RichTextBox_print.Dock = System.Windows.Forms.DockStyle.Fill;
             this.RichTextBox_print.ContextMenuStrip = this.ContextMenuStrip2;

@@ -229,6 +229,7 @@ namespace VB2010_MPC_Monitor
             this.Button_AddWatch.TabIndex = 10;
             this.Button_AddWatch.Text = "Add Watch";
             this.Button_AddWatch.UseVisualStyleBackColor = true;
+            this.Button_AddWatch.Visible = false;
             // 
             // TextBox_Vlist
             // 

@@ -254,6 +254,26 @@ public class FilePageTests
     }
 
     [Fact]
+    public void WithBkpOnItsGroupLeavesThePointAndMbkButtonsFreeAndShowsItsButtonsWhole()
+    {
+        var form = App.Start();
+        try
+        {
+            App.Page(form, 6);
+            form.CheckBox_BKP.Checked = true;
+            App.Pump();
+            Assert.True(form.GroupBox_BKP.Visible);
+            Assert.False(form.GroupBox_BKP.Bounds.IntersectsWith(form.GroupBox_MPC_Point.Bounds));
+            Assert.False(form.GroupBox_BKP.Bounds.IntersectsWith(form.GroupBox_MPC_mbk.Bounds));
+            Assert.InRange(TextRenderer.MeasureText(form.Button_BKP_B.Text, form.Button_BKP_B.Font).Width, 1, form.Button_BKP_B.Width - 8);
+        }
+        finally
+        {
+            form.Close();
+        }
+    }
+
+    [Fact]
     public void ABreakPointStopsARunAndTheBkpGroupAndMenuStepAndList()
     {
         using var controller = new Controller(46);

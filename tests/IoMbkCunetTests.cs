@@ -23,7 +23,7 @@ public class IoMbkCunetTests
     }
 
     [Fact]
-    public void IoPollColoursTheBanksAndAButtonTogglesItsBit()
+    public void IoPollColoursTheBanksAndAButtonTogglesAMemoryIoBit()
     {
         using var controller = new Controller(50);
         controller.Send("ON 194");
@@ -34,15 +34,29 @@ public class IoMbkCunetTests
             Poll(() => form.Label_ip_status.Text == "&&H04" && form.Label_ip2.ForeColor == Color.Lime && form.Label_op_status.Text == "&&H00");
             Assert.Equal("194", form.Label_ipn2.Text);
 
-            form.Button_op3.PerformClick();
-            Poll(() => form.Label_op_status.Text == "&&H08" && form.Label_op3.ForeColor == Color.Red);
-            form.Button_op3.PerformClick();
-            Poll(() => form.Label_op_status.Text == "&&H00" && form.Label_op3.ForeColor == Color.Black);
-
             Assert.Equal("-1", form.Button_mio0.Text);
             form.Button_mio0.PerformClick();
             Poll(() => form.Label_mio_status.Text == "&&H01" && form.Label_mio0.ForeColor == Color.Orange);
             Assert.Empty(dialogs.Seen);
+        }
+        finally
+        {
+            form.Close();
+        }
+    }
+
+    [Fact]
+    public void AnOutputSwitchedOnLightsItsLampRedAndOffAgain()
+    {
+        using var controller = new Controller(58);
+        var form = App.Connect(58, 0);
+        try
+        {
+            form.Button_op3.PerformClick();
+            Poll(() => form.Label_op_status.Text == "&&H08" && form.Label_op3.ForeColor == Color.Red);
+            Assert.NotEqual("", form.Label_op3.Text.Trim());
+            form.Button_op3.PerformClick();
+            Poll(() => form.Label_op_status.Text == "&&H00" && form.Label_op3.ForeColor == Color.Black);
         }
         finally
         {

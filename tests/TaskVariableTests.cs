@@ -389,9 +389,7 @@ public class TaskVariableTests
                     refused.Add(Dialogs.TextOf(box));
                     return DialogResult.OK;
                 }, 2).ToArray());
-                Select(v.ListView_Valiables, "A");
-                v.Button_AddWatch.PerformClick();
-                foreach (var name in new[] { "B", "C" })
+                void AddWatch(string name)
                 {
                     Select(v.ListView_Valiables, name);
                     Raise(v.ListView_Valiables, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
@@ -399,10 +397,13 @@ public class TaskVariableTests
                     v.AddWatchToolStripMenuItem.PerformClick();
                     v.ContextMenuStrip_Valiables.Close();
                 }
+                foreach (var name in new[] { "A", "B", "C" })
+                {
+                    AddWatch(name);
+                }
                 Assert.Equal(new[] { "A", "B", "C", "", "", "", "", "" }, Names(form.ListView_vari));
                 Enumerable.Range(3, 5).ToList().ForEach(row => form.ListView_vari.Items[row].Text = "X" + row);
-                Select(v.ListView_Valiables, "D");
-                v.Button_AddWatch.PerformClick();
+                AddWatch("D");
                 Raise(v.ListView_Constants, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
                 Assert.False(v.AddWatchToolStripMenuItem.Visible);
                 v.ContextMenuStrip_Valiables.Close();
