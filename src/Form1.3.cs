@@ -180,7 +180,7 @@ namespace VB2010_MPC_Monitor
                             ListView_vari.Items[v_no].Checked = false;
                         }
                         //           左がローカル変数（"_"が無い->グローバル変数であろう）
-                        if (Strings.StrComp(localstrs[0].Substring(localstrs[0].Length - 1, 1), "_", Constants.vbBinaryCompare) != 0)
+                        if (Strings.StrComp(Strings.Right(localstrs[0], 1), "_", Constants.vbBinaryCompare) != 0)
                         {
                             if (!english)
                                 MessageBox.Show("ローカル変数ではないと思われます \"" + checksrc + "\"", "MPC Monitor");
@@ -393,9 +393,19 @@ namespace VB2010_MPC_Monitor
 
             pntc = ListView_pnt.Items.Count;
 
-            pnt = Conversions.ToInteger(TextBox_pntmove.Text);
+            try
+            {
+                pnt = Conversions.ToInteger(TextBox_pntmove.Text);
+            }
+            catch (Exception) // 数字に変換エラーの時は無視
+            {
+                VScrollBar_pnt.Focus();
+                return;
+            }
             if (VScrollBar_pnt.Maximum - pntc <= pnt - 1)
                 pnt = VScrollBar_pnt.Maximum - pntc + 1;
+            if (pnt < VScrollBar_pnt.Minimum)
+                pnt = VScrollBar_pnt.Minimum;
             VScrollBar_pnt.Value = pnt;    // これをやると ListView_pnt.Items[0].Text には pnt が入る
             pnt_number_disp();
             VScrollBar_pnt.Focus();    // Thread_pnt が機能するように

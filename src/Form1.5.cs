@@ -68,8 +68,15 @@ public partial class Form1 : System.Windows.Forms.Form
             tmp_sts = tmp_sts + "実行できないコマンドと思われます。\r\n" + "MPCのプログラムを再起動する必要があるかもしれません。\r\n";
             System.Windows.Forms.MessageBox.Show(tmp_sts, "MPC Monitor");
             System.Windows.Forms.Application.DoEvents();
-            // Sent after a failed command in case the controller stopped answering.
-            MPC_Command("Q"); // MPCが応答しなくなった時を想定して
+            // Sent after a failed command in case the controller stopped answering. If this fails
+            // too, the failure has already been shown, and polling and the button still resume.
+            try
+            {
+                MPC_Command("Q"); // MPCが応答しなくなった時を想定して
+            }
+            catch (Exception)
+            {
+            }
             System.Threading.Thread.Sleep(500);
         }
 
@@ -581,7 +588,7 @@ public partial class Form1 : System.Windows.Forms.Form
                     BKP_Mode = false;
                 }
             }
-            ToolStripStatusLabel3.Text = "";
+            BeginInvoke(new System.Windows.Forms.MethodInvoker(() => ToolStripStatusLabel3.Text = ""));
             return;
         }
         catch (Exception ex) // COMポート強制取り外し時にここに来る？

@@ -849,7 +849,7 @@ namespace VB2010_MPC_Monitor
                 {
                     RichTextBox_print.ReadOnly = false;
                     RichTextBox_print.SelectionStart = RichTextBox_print.TextLength;
-                    string text = RichTextBox_print.Lines[RichTextBox_print.GetLineFromCharIndex(RichTextBox_print.SelectionStart)];
+                    string text = RichTextBox_print.Lines[RichTextBox_print.Text.Substring(0, RichTextBox_print.SelectionStart).Count(c => c == '\n')];
                     RichTextBox_print.SelectionStart = checked(RichTextBox_print.TextLength - text.Length);
                     RichTextBox_print.SelectionLength = text.Length;
                     RichTextBox_print.SelectedText = "";
@@ -922,7 +922,7 @@ namespace VB2010_MPC_Monitor
             }
             else
             {
-                step = RichTextBox_print.Lines[RichTextBox_print.GetLineFromCharIndex(RichTextBox_print.SelectionStart)];
+                step = RichTextBox_print.Lines[RichTextBox_print.Text.Substring(0, RichTextBox_print.SelectionStart).Count(c => c == '\n')];
             }
 
             step = step.Replace("\t", " ");

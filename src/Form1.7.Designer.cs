@@ -276,7 +276,10 @@ public string MPC_Command(string cmd)
 			ProjectData.SetProjectError(ex);
 			throw new Exception("SerialPort ReadTimeOut");
 		}
-		allow_serial_DataReceived = true;
+		finally
+		{
+			allow_serial_DataReceived = true;
+		}
 		return answer;
 	}
 	private void Application_Idle(object sender, EventArgs e)
@@ -822,10 +825,10 @@ public string MPC_Command(string cmd)
 		if (i < ListView_pnt.Items.Count)
 		{
 			// continue old data
-			ListView_pnt.Items[8].SubItems[1].Text = "";
-			ListView_pnt.Items[8].SubItems[2].Text = "";
-			ListView_pnt.Items[8].SubItems[3].Text = "";
-			ListView_pnt.Items[8].SubItems[4].Text = "";
+			ListView_pnt.Items[i].SubItems[1].Text = "";
+			ListView_pnt.Items[i].SubItems[2].Text = "";
+			ListView_pnt.Items[i].SubItems[3].Text = "";
+			ListView_pnt.Items[i].SubItems[4].Text = "";
 		}
 	}
 
@@ -923,8 +926,7 @@ public string MPC_Command(string cmd)
 		if (i < ListView_mbk.Items.Count)
 		{
 			// continue old data
-			ListView_pnt.Items[8].SubItems[1].Text = "";
-			ListView_pnt.Items[8].SubItems[2].Text = "";
+			ListView_mbk.Items[i].SubItems[1].Text = "";
 		}
 	}
 

@@ -510,7 +510,7 @@ namespace VB2010_MPC_Monitor
             }
 
             // 位置で行を取得
-            string wstLine = RichTextBox_print.Lines[RichTextBox_print.GetLineFromCharIndex(RichTextBox_print.SelectionStart)];
+            string wstLine = RichTextBox_print.Lines[RichTextBox_print.Text.Substring(0, RichTextBox_print.SelectionStart).Count(c => c == '\n')];
             // Tabs become spaces so that the edit box gets a single-line command.
             wstLine = wstLine.Replace("\t", " ");
             RichTextBox_print.SelectionLength = 0;
@@ -529,7 +529,7 @@ namespace VB2010_MPC_Monitor
             }
 
             // 位置で行を取得
-            string wstLine = RichTextBox_print.Lines[RichTextBox_print.GetLineFromCharIndex(RichTextBox_print.SelectionStart)];
+            string wstLine = RichTextBox_print.Lines[RichTextBox_print.Text.Substring(0, RichTextBox_print.SelectionStart).Count(c => c == '\n')];
             wstLine = wstLine.Replace("\t", " ");
             RichTextBox_print.SelectionLength = 0;
             RichTextBox_print.SelectionStart = spos;
@@ -872,7 +872,7 @@ namespace VB2010_MPC_Monitor
             }
             // Only the first two characters are checked. "/L", "/T" or "/P" close the variable
             // list windows and switch to the file tab.
-            fchr = pathname.Substring(0, 2);
+            fchr = Strings.Left(pathname, 2);
             if (fchr == "/L" | fchr == "/T" | fchr == "/P")
             {
                 if (My.MyProject.Forms.Dialog_Vlist.Visible)

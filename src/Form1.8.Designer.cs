@@ -26,7 +26,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
             Program_Name = OpenFileDialog1.FileName;
             try
             {
-                var reader = new global::System.IO.StreamReader(Program_Name, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                using var reader = new global::System.IO.StreamReader(Program_Name, global::System.Text.Encoding.GetEncoding("shift_jis"));
                 RichTextBox_print.Clear();
                 RichTextBox_print.AppendText("/*** Loading... " + global::System.IO.Path.GetFileName(Program_Name) + " ***/ \r\n");
                 global::System.Windows.Forms.Application.DoEvents();
@@ -189,9 +189,19 @@ public partial class Form1 : global::System.Windows.Forms.Form
                 }
                 else
                 {
-                    var streamWriter = new global::System.IO.StreamWriter(Program_Name, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
-                    streamWriter.Write(doc_buf);
-                    streamWriter.Close();
+                    try
+                    {
+                        var streamWriter = new global::System.IO.StreamWriter(Program_Name, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                        streamWriter.Write(doc_buf);
+                        streamWriter.Close();
+                    }
+                    catch (global::System.Exception ex2)
+                    {
+                        RichTextBox_print.AppendText(ex2.Message + "\r\n#");
+                        ProjectData.ClearProjectError();
+                        return;
+                    }
+
                     if (process_abort)
                         RichTextBox_print.AppendText(ex1.Message + "\r\n#");
                     else
@@ -234,7 +244,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                     var doc = SerialPort1.ReadExisting();
                     doc = doc.Replace("\r", "");
                     RichTextBox_print.SelectedText = doc;
-                    if (Conversions.ToString(doc[index: 0]) == "?")
+                    if (doc.StartsWith("?"))
                         BKP_Mode = true;
                     else
                         BKP_Mode = false;
@@ -247,6 +257,8 @@ public partial class Form1 : global::System.Windows.Forms.Form
             {
                 ProjectData.SetProjectError(ex);
                 var ex2 = ex;
+                global::System.Windows.Forms.MessageBox.Show(ex2.Message + "\r\n", "MPC Monitor");
+                File_Control_Enable();
                 ProjectData.ClearProjectError();
             }
 
@@ -347,7 +359,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
             m_pndFilePath = OpenFileDialog1.FileName;
             try
             {
-                var reader = new global::System.IO.StreamReader(m_pndFilePath, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                using var reader = new global::System.IO.StreamReader(m_pndFilePath, global::System.Text.Encoding.GetEncoding("shift_jis"));
                 RichTextBox_print.Clear();
                 RichTextBox_print.AppendText("/*** Loading... " + global::System.IO.Path.GetFileName(m_pndFilePath) + " ***/\r\n");
                 global::System.Windows.Forms.Application.DoEvents();
@@ -476,9 +488,19 @@ public partial class Form1 : global::System.Windows.Forms.Form
                 }
                 else
                 {
-                    var streamWriter = new global::System.IO.StreamWriter(m_pndSaveFilePath, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
-                    streamWriter.Write(doc_buf);
-                    streamWriter.Close();
+                    try
+                    {
+                        var streamWriter = new global::System.IO.StreamWriter(m_pndSaveFilePath, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                        streamWriter.Write(doc_buf);
+                        streamWriter.Close();
+                    }
+                    catch (global::System.Exception ex2)
+                    {
+                        RichTextBox_print.AppendText(ex2.Message + "\r\n#");
+                        ProjectData.ClearProjectError();
+                        return;
+                    }
+
                     if (process_abort)
                         RichTextBox_print.AppendText(ex1.Message + "\r\n#");
                     else
@@ -514,7 +536,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
             m_mdfFilePath = OpenFileDialog1.FileName;
             try
             {
-                var reader = new global::System.IO.StreamReader(m_mdfFilePath, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                using var reader = new global::System.IO.StreamReader(m_mdfFilePath, global::System.Text.Encoding.GetEncoding("shift_jis"));
                 RichTextBox_print.Clear();
                 RichTextBox_print.AppendText("/*** Loading... " + global::System.IO.Path.GetFileName(m_mdfFilePath) + " ***/\r\n");
                 global::System.Windows.Forms.Application.DoEvents();
@@ -629,9 +651,19 @@ public partial class Form1 : global::System.Windows.Forms.Form
                 }
                 else
                 {
-                    var streamWriter = new global::System.IO.StreamWriter(m_mdfSaveFilePath, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
-                    streamWriter.Write(doc_buf);
-                    streamWriter.Close();
+                    try
+                    {
+                        var streamWriter = new global::System.IO.StreamWriter(m_mdfSaveFilePath, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                        streamWriter.Write(doc_buf);
+                        streamWriter.Close();
+                    }
+                    catch (global::System.Exception ex2)
+                    {
+                        RichTextBox_print.AppendText(ex2.Message + "\r\n#");
+                        ProjectData.ClearProjectError();
+                        return;
+                    }
+
                     if (process_abort)
                         RichTextBox_print.AppendText(ex1.Message + "\r\n#");
                     else

@@ -134,7 +134,7 @@ namespace VB2010_MPC_Monitor {
 				if (this.RichTextBox_print.SelectionLength > 0) {
 					strBP = this.RichTextBox_print.SelectedText.Trim();
 				} else {
-					strBP = this.RichTextBox_print.Lines[this.RichTextBox_print.GetLineFromCharIndex(this.RichTextBox_print.SelectionStart)];
+					strBP = this.RichTextBox_print.Lines[this.RichTextBox_print.Text.Substring(0, this.RichTextBox_print.SelectionStart).Count(c => c == '\n')];
 				}
 				strBP = strBP.Replace("\t", " ");
 				strBP = strBP.Replace("[BKP]", " ");

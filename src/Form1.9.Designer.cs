@@ -247,6 +247,7 @@ namespace VB2010_MPC_Monitor
 			{
 				Button_file_list.PerformClick();
 				RichTextBox_print.Focus();
+				return;
 			}
 			if (e.KeyCode == Keys.F4)
 			{
@@ -338,12 +339,12 @@ namespace VB2010_MPC_Monitor
 			string temp = com_str;
 
 			point = com_str.IndexOf("/*"); // コメント削除
-			if (point > 0)
+			if (point >= 0)
 			{
 				com_str = com_str.Substring(0, point);
 			}
 			point = com_str.IndexOf("'"); // コメント削除 : 追加
-			if (point > 0)
+			if (point >= 0)
 			{
 				com_str = com_str.Substring(0, point);
 			}

@@ -712,10 +712,10 @@ namespace VB2010_MPC_Monitor
             {
                 // FTMW2Kから起動
                 ComboBox_PortNumber.Text = My.MyProject.Application.CommandLineArgs[0];
-                // A second command-line argument is required whenever any argument is given; with
-                // only one, CommandLineArgs[1] throws. It must be "0" or "1" to match the two
+                // A second command-line argument, where given, must be "0" or "1" to match the two
                 // baud-rate entries added above.
-                ComboBox_mpccom.SelectedIndex = Conversions.ToInteger(My.MyProject.Application.CommandLineArgs[1]);
+                if (My.MyProject.Application.CommandLineArgs.Count > 1)
+                    ComboBox_mpccom.SelectedIndex = Conversions.ToInteger(My.MyProject.Application.CommandLineArgs[1]);
                 ToolTip1.SetToolTip(Button_Start, "FTMW2Kに制御を移す場合は" + "\r\n" + "FTMW2Kの Stop MPC Monitor ボタンを押してください");
                 ftmw_start = true;
             }

@@ -313,8 +313,7 @@ namespace VB2010_MPC_Monitor
                 // s) for this one command.
                 MyProject.Forms.Form1.SerialPort1.ReadTimeout = 10000;
                 strin = MyProject.Forms.Form1.MPC_Command(cmd);
-                // The result of Replace is discarded, so command_ans still holds any tabs.
-                MyProject.Forms.Form1.command_ans.Replace("\t", "");
+                MyProject.Forms.Form1.command_ans = MyProject.Forms.Form1.command_ans.Replace("\t", "");
                 // A "■" anywhere in the reply means the controller answers with the Japanese
                 // headers, so the three search keys change before the sections are located.
                 if (MyProject.Forms.Form1.command_ans.IndexOf("■") >= 0)

@@ -245,6 +245,19 @@ public class FilePageTests
             Press(form.Button_prg_quit);
             Assert.Equal("#", form.RichTextBox_print.Text.Trim());
             Assert.False(form.Button_file_next.Enabled);
+
+            // The controller goes away while a program runs: the run says so and gives the page back.
+            using var dialogs = new Dialogs(DialogResult.OK, DialogResult.OK);
+            var gone = new Timer { Interval = 500 };
+            gone.Tick += (sender, e) =>
+            {
+                gone.Stop();
+                controller.Dispose();
+            };
+            gone.Start();
+            Press(form.Button_prg_run);
+            Assert.Equal(2, dialogs.Seen.Count);
+            Assert.True(form.Panel_file.Enabled && form.Button_prg_load.Enabled);
         }
         finally
         {
@@ -343,11 +356,12 @@ public class FilePageTests
         try
         {
             var print = form.RichTextBox_print;
-            print.Text = "10\tPR 1\r\n20\tPR 2\r\n#";
+            // Output wider than the area wraps: the caret's line is still the line it stands in.
+            print.Text = new string('=', 300) + "\r\n10\tPR 1\r\n20\tPR 2\r\n#";
             print.Select(print.Text.IndexOf("PR 2"), 0);
             Key(form, Keys.Return | Keys.Control);
             Assert.Equal("20 PR 2", form.ComboBox_file_edit.Text);
-            print.Select(1, 0);
+            print.Select(print.Text.IndexOf("PR 1"), 0);
             form.ContextMenuStrip1.Items[0].PerformClick();
             Assert.Equal("10 PR 1", form.ComboBox_file_edit.Text);
             print.Select(print.Text.IndexOf("20"), 7);
@@ -448,7 +462,7 @@ public class FilePageTests
     public void ListFromAStepOrASelectionAndNextGoOn()
     {
         using var controller = new Controller(50);
-        controller.Send(new[] { "NEW" }.Concat(Enumerable.Range(1, 12).Select(n => n * 10 + " PR " + n)).ToArray());
+        controller.Send(new[] { "NEW", "5 GOTO 5" }.Concat(Enumerable.Range(1, 12).Select(n => n * 10 + " PR " + n)).ToArray());
         var form = Connect(50);
         try
         {
@@ -468,6 +482,18 @@ public class FilePageTests
             Press(form.Button_file_list);
             Assert.Equal(new object[] { "40", "20" }, form.ComboBox_file_beginstep.Items.Cast<object>());
             Assert.StartsWith("LIST 40 10\r\n40\tPR 4\r\n", Heard(form, "120\tPR 12\r\n#"));
+
+            // Next while the controller runs a program: LIST times out, and what the controller
+            // sends is passed through to the print area again afterwards.
+            form.ComboBox_file_command.Text = "RUN";
+            Press(form.Button_file_command_exec);
+            Heard(form, "RUN\r\n");
+            using (var busy = new Dialogs(DialogResult.OK))
+            {
+                Press(form.Button_file_next);
+                Assert.Equal(new[] { "LIST\r\nSerialPort ReadTimeOut" }, busy.Seen);
+            }
+            Assert.True((bool)typeof(Form1).GetField("allow_serial_DataReceived", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
 
             using var dialogs = new Dialogs(DialogResult.OK);
             form.RichTextBox_print.Clear();
@@ -599,7 +625,7 @@ public class FilePageTests
             form.ContextMenuStrip1.Items[3].PerformClick();
             Assert.Equal("", print.Text);
 
-            print.Text = "10\tPR 1\r\n20\tPR 2";
+            print.Text = new string('=', 300) + "\r\n10\tPR 1\r\n20\tPR 2";
             print.Select(print.TextLength - 2, 0);
             typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(print, new object[] { Message.Create(print.Handle, 0x7B, print.Handle, (IntPtr)(-1)) });

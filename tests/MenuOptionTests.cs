@@ -216,6 +216,7 @@ public class MenuOptionTests
         try
         {
             Assert.Equal(form.TextBox_hwd.Handle.ToInt32().ToString(), File.ReadAllText(MyProject.Application.CommonAppDataPath + "\\MPC_Monitor_hwd.txt"));
+            form.TextBox_hwd.Text = "/";   // the first key of a request typed by hand
             Request(form, "/T 10");
             Assert.Equal("10", form.ComboBox_file_beginstep.Items[0]);
             Request(form, "/P A");

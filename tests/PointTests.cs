@@ -132,6 +132,12 @@ public class PointTests
             form.TextBox_pntmove.Text = "100";
             form.Button_pnt_itemmove.PerformClick();
             Assert.Equal("58", form.ListView_pnt.Items[0].Text);
+            form.TextBox_pntmove.Text = "";
+            form.Button_pnt_itemmove.PerformClick();
+            Assert.Equal("58", form.ListView_pnt.Items[0].Text);
+            form.TextBox_pntmove.Text = "-3";
+            form.Button_pnt_itemmove.PerformClick();
+            Assert.Equal("0", form.ListView_pnt.Items[0].Text);
 
             App.Scroll(scroll, 5);
             Assert.True(App.PumpUntil(() => Row(form, 1) == "6 61 62 63 64"), Row(form, 1));

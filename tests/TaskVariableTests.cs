@@ -202,7 +202,7 @@ public class TaskVariableTests
     [Fact]
     public void ADirectCommandRunsShowsItsReplyAndKeepsItFirstInTheHistory()
     {
-        Run(46, 1, new[] { "SETP 1 1 2 3 4", "SETP 2 5 6 7 8" }, form =>
+        Run(46, 1, new[] { "SETP 1 1 2 3 4", "SETP 2 5 6 7 8", "NEW", "10 GOTO 10" }, form =>
         {
             form.ComboBox_cmd.Text = "PR 1+2";
             App.Key(form.ComboBox_cmd, Keys.Return);
@@ -217,7 +217,7 @@ public class TaskVariableTests
             Assert.Contains("MPC-2200 1.20_05 PNT_32K", form.TextBox_cmd_res.Lines);
             Assert.True(form.Timer1.Enabled);
 
-            using var dialogs = new Dialogs(DialogResult.OK, DialogResult.OK);
+            using var dialogs = new Dialogs(DialogResult.OK, DialogResult.OK, DialogResult.OK);
             Idle();
             form.ComboBox_cmd.Text = " ";
             form.Button_cmd.PerformClick();
@@ -228,6 +228,12 @@ public class TaskVariableTests
             Assert.Equal("コマンドを入力してください", dialogs.Seen[0]);
             Assert.Contains("\r\nPLS -1\r\n実行できないコマンドと思われます。", dialogs.Seen[1]);
             Assert.Equal(new object[] { "PR 1+2", "VER" }, form.ComboBox_cmd.Items.Cast<object>());
+            Assert.True(form.Timer1.Enabled && form.Button_cmd.Enabled);
+            // RUN of an endless program: the controller answers neither it nor the Q sent after it.
+            Idle();
+            form.ComboBox_cmd.Text = "RUN";
+            form.Button_cmd.PerformClick();
+            Assert.Contains("\r\nRUN\r\n実行できないコマンドと思われます。", dialogs.Seen[2]);
             Assert.True(form.Timer1.Enabled && form.Button_cmd.Enabled);
         }, "--page", "2");
     }
