@@ -115,19 +115,19 @@ namespace VB2010_MPC_Monitor
 
                 switch (TabControl1.SelectedIndex)
                 {
-                    case var @case when @case == tab_io:
+                    case tab_io:
                         {
                             get_op_status();
                             get_ip_status();
                             get_mio_status();
                             break;
                         }
-                    case var case1 when case1 == tab_task:
+                    case tab_task:
                         {
                             get_task_step_number();
                             break;
                         }
-                    case var case2 when case2 == tab_vari:
+                    case tab_vari:
                         {
                             if (ListView_vari.Enabled == true)
                             {
@@ -147,13 +147,13 @@ namespace VB2010_MPC_Monitor
 
                             break;
                         }
-                    case var case3 when case3 == tab_pnt:
+                    case tab_pnt:
                         {
                             get_pgio_status();
                             get_pnt_value();
                             break;
                         }
-                    case var case4 when case4 == tab_mbk:
+                    case tab_mbk:
                         {
                             get_mbk_dt_status();
                             get_mbkio_status();
@@ -161,7 +161,7 @@ namespace VB2010_MPC_Monitor
                             mbk_digit_hex.Refresh();
                             break;
                         }
-                    case var case5 when case5 == tab_cunet:
+                    case tab_cunet:
                         {
                             get_cu_in_status();
                             get_cu_out_status();
