@@ -66,24 +66,24 @@ namespace VB2010_MPC_Monitor
                         // index 3.
                         if (TextBox_hwd.Text != "")
                         {
-                            string tempLocal4 = TextBox_hwd.Text;
-                            string tempLocal2 = tempLocal4.Substring(0, 2);
-                            if (tempLocal2 == "/L")
+                            string hwd_text = TextBox_hwd.Text;
+                            string hwd_code = hwd_text.Substring(0, 2);
+                            if (hwd_code == "/L")
                             {
-                                Program_Name = tempLocal4.Substring(3);
+                                Program_Name = hwd_text.Substring(3);
                                 Button_prg_load.PerformClick();
                             }
-                            if (tempLocal2 == "/T")
+                            if (hwd_code == "/T")
                             {
-                                ComboBox_file_beginstep.Text = tempLocal4.Substring(3);
+                                ComboBox_file_beginstep.Text = hwd_text.Substring(3);
                                 // DoEvents lets the combo box apply the new begin step before the
                                 // list button reads it.
                                 Application.DoEvents();
                                 Button_file_list.PerformClick();
                             }
-                            if (tempLocal2 == "/P")
+                            if (hwd_code == "/P")
                             {
-                                MethodPrint_Sub(tempLocal4.Substring(3));
+                                MethodPrint_Sub(hwd_text.Substring(3));
                             }
                             TextBox_hwd.Text = "";
                         }
@@ -557,12 +557,12 @@ namespace VB2010_MPC_Monitor
         {
             // Each scroll step moves one bank of 100 addresses from 70000; a value of 3 gives
             // 70300, and the buttons show 70300 to 70315.
-            int s = checked(VScrollBar_mbkio.Value * 100 + 70000);
+            int adr = checked(VScrollBar_mbkio.Value * 100 + 70000);
             int t;
-            Label_mbkio_bank.Text = s.ToString();
+            Label_mbkio_bank.Text = adr.ToString();
             for (t = 0; t <= 15; t = checked(t + 1))
             {
-                Button_mbkio[t].Text = checked(s + t).ToString();
+                Button_mbkio[t].Text = checked(adr + t).ToString();
             }
         }
 
@@ -678,16 +678,16 @@ namespace VB2010_MPC_Monitor
             {
                 // The row index comes from the sender's Tag, read by late binding and rounded from
                 // its numeric value; a Tag that is not numeric gives 0.
-                int num = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)))));
-                string TaskLabel = ListView_task.Items[num].Text;
+                int row = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)))));
+                string TaskLabel = ListView_task.Items[row].Text;
                 Label_task_num.Text = "(TASK " + TaskLabel + ")";
 
                 // Get step list
-                string StepSize = ListView_task.Items[num].SubItems[1].Text;
+                string StepNumber = ListView_task.Items[row].SubItems[1].Text;
                 // A step value of 0 or a non-numeric one lists nothing and shows (void).
-                if (Conversion.Val(StepSize) > 0)
+                if (Conversion.Val(StepNumber) > 0)
                 {
-                    req = "LIST " + StepSize;
+                    req = "LIST " + StepNumber;
                     string st = MPC_Command(req);
                     // A valid listing holds at least one tab; it is replaced by spaces for
                     // display.
@@ -762,15 +762,15 @@ namespace VB2010_MPC_Monitor
 
         private void vari_btn_Click(object sender, EventArgs e)
         {
-            int num = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)))));
+            int row = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)))));
             // Rows without a variable name are ignored, so the edit boxes are not filled with an
             // empty entry.
-            if (ListView_vari.Items[num].Text.Trim() == "")
+            if (ListView_vari.Items[row].Text.Trim() == "")
             {
                 return;
             }
-            TextBox_variset_name.Text = ListView_vari.Items[num].Text;
-            TextBox_variset_value.Text = ListView_vari.Items[num].SubItems[1].Text;
+            TextBox_variset_name.Text = ListView_vari.Items[row].Text;
+            TextBox_variset_value.Text = ListView_vari.Items[row].SubItems[1].Text;
             TextBox_variset_value.Focus();
         }
 
