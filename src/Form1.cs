@@ -110,7 +110,7 @@ namespace VB2010_MPC_Monitor
             // The comparison is case-insensitive through ToUpper, so any casing of the renamed
             // executable switches the interface to English. Any other file name leaves the english
             // flag untouched.
-            if ((exeName.ToUpper() ?? "") == ("MPC_MONITORE" ?? ""))
+            if (exeName.ToUpper() == "MPC_MONITORE")
                 english = true;
 
             RichTextBox_print.Clear();
