@@ -44,7 +44,7 @@ namespace VB2010_MPC_Monitor
                                     f_buff = "";
                                     if (vari_digit_dec.Checked)
                                     {
-                                        for (int j = 0, loopTo1 = ans.Length - 1; j <= loopTo1; j++)
+                                        for (int j = 0; j <= ans.Length - 1; j++)
                                         {
                                             if (Encoding.GetEncoding("Shift_JIS").GetByteCount(Conversions.ToString(ans[j])) == 1 & (Strings.Asc(ans[j]) <= 27 | Strings.Asc(ans[j]) >= 123))
                                                 f_buff = f_buff + "{" + string.Format("{0:X2}", Strings.Asc(ans[j])) + "}";
@@ -54,7 +54,7 @@ namespace VB2010_MPC_Monitor
                                     }
                                     else
                                     {
-                                        for (int j = 0, loopTo2 = ans.Length - 1; j <= loopTo2; j++)
+                                        for (int j = 0; j <= ans.Length - 1; j++)
                                         {
                                             string Charbuf;
                                             Charbuf = string.Format("{0:X2}", Strings.Asc(ans[j]));

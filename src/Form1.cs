@@ -147,8 +147,7 @@ namespace VB2010_MPC_Monitor
             Button_op[5] = Button_op5;
             Button_op[6] = Button_op6;
             Button_op[7] = Button_op7;
-            var loopTo = Button_op.Length - 1;
-            for (int nid = 0; nid <= loopTo; nid++)
+            for (int nid = 0; nid <= Button_op.Length - 1; nid++)
             {
                 Button_op[nid].Click += Button_op_Click;
             }
@@ -191,8 +190,7 @@ namespace VB2010_MPC_Monitor
             Button_mio[5] = Button_mio5;
             Button_mio[6] = Button_mio6;
             Button_mio[7] = Button_mio7;
-            var loopTo1 = Button_mio.Length - 1;
-            for (int nid = 0; nid <= loopTo1; nid++)
+            for (int nid = 0; nid <= Button_mio.Length - 1; nid++)
             {
                 Button_mio[nid].Click += Button_mio_Click;
             }
@@ -215,8 +213,7 @@ namespace VB2010_MPC_Monitor
             Button_cu_out[5] = Button_cunet5;
             Button_cu_out[6] = Button_cunet6;
             Button_cu_out[7] = Button_cunet7;
-            var loopTo2 = Button_cu_out.Length - 1;
-            for (int nid = 0; nid <= loopTo2; nid++)
+            for (int nid = 0; nid <= Button_cu_out.Length - 1; nid++)
             {
                 Button_cu_out[nid].Click += Button_cu_out_Click;
             }
@@ -267,8 +264,7 @@ namespace VB2010_MPC_Monitor
             Button_mbkio[13] = Button_mbkio13;
             Button_mbkio[14] = Button_mbkio14;
             Button_mbkio[15] = Button_mbkio15;
-            var loopTo3 = Button_mbkio.Length - 1;
-            for (int n = 0; n <= loopTo3; n++)
+            for (int n = 0; n <= Button_mbkio.Length - 1; n++)
             {
                 Button_mbkio[n].Click += Button_mbkio_Click;
             }
