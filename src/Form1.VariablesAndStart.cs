@@ -314,9 +314,7 @@ namespace VB2010_MPC_Monitor
         private void get_rtc()
         {
             string databuf;
-            string f_buff;
-            f_buff = "PR DATE$(1) TIME$(1)";
-            databuf = MPC_Command(f_buff);
+            databuf = MPC_Command("PR DATE$(1) TIME$(1)");
             if (command_ans_count > 2)
                 throw new FormatException("Invalid Answer");
 
@@ -331,16 +329,15 @@ namespace VB2010_MPC_Monitor
 
         private void Button_rtc_adj_Click(object sender, EventArgs e)
         {
-            string stmp;
             string cmd = "";
             string COMPdate = string.Format("&H{0:0000}{1:00}{2:00}", DateAndTime.Now.Year.ToString("D4"), DateAndTime.Now.Month.ToString("D2"), DateAndTime.Now.Day.ToString("D2"));
             string COMPtime = string.Format("&H{0:0000}{1:00}{2:00}", DateAndTime.Now.Hour.ToString("D4"), DateAndTime.Now.Minute.ToString("D2"), DateAndTime.Now.Second.ToString("D2"));
             try
             {
                 cmd = "SET_RTC " + COMPdate; // 西暦4桁＋月＋日
-                stmp = MPC_Command(cmd);
+                MPC_Command(cmd);
                 cmd = "SET_RTC " + COMPtime; // 時=24時間制＋分＋秒
-                stmp = MPC_Command(cmd);
+                MPC_Command(cmd);
                 if (!english)
                     Interaction.MsgBox(COMPdate + "\r\n" + COMPtime + "\r\nに設定しました。");
                 else
