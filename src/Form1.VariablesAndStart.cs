@@ -253,10 +253,10 @@ namespace VB2010_MPC_Monitor
         {
             string cmd;
             string[] opstrs, split_exp;
-            string var;
+            string vari_name;
             string val;
-            var = TextBox_variset_name.Text.Trim();
-            if (var.IndexOf("$") >= 0)
+            vari_name = TextBox_variset_name.Text.Trim();
+            if (vari_name.IndexOf("$") >= 0)
             {
                 if (!english)
                     MessageBox.Show("文字列変数は参照のみ", "MPC Monitor");
@@ -267,8 +267,8 @@ namespace VB2010_MPC_Monitor
             }
 
             string[] delim = { " ", ",", ":", ";", "=" };
-            opstrs = var.Split(delim, StringSplitOptions.None);
-            if (opstrs.Count() > 1 | Strings.StrComp(var, "", Constants.vbBinaryCompare) == 0)
+            opstrs = vari_name.Split(delim, StringSplitOptions.None);
+            if (opstrs.Count() > 1 | Strings.StrComp(vari_name, "", Constants.vbBinaryCompare) == 0)
             {
                 if (!english)
                     MessageBox.Show("不正な変数名", "MPC Monitor");
@@ -288,18 +288,18 @@ namespace VB2010_MPC_Monitor
 
                 return;
             }
-            if (var.IndexOf("#") > -1)
+            if (vari_name.IndexOf("#") > -1)
             {
-                split_exp = var.Split('#');
+                split_exp = vari_name.Split('#');
                 cmd = "PRA " + split_exp[0] + " " + split_exp[1] + " " + val;
             }
-            else if (var.IndexOf("$") > -1)
+            else if (vari_name.IndexOf("$") > -1)
             {
-                cmd = var + "=" + "\"" + val + "\"";
+                cmd = vari_name + "=" + "\"" + val + "\"";
             }
             else
             {
-                cmd = var + "=" + val;
+                cmd = vari_name + "=" + val;
             }
             try
             {
