@@ -525,8 +525,6 @@ public partial class Form1 : System.Windows.Forms.Form
     private void SerialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
     {
         int length;
-        IAsyncResult MyAsyncResult;
-        IAsyncResult BkpResult;
 
         // Both flags are always evaluated (non-short-circuit |); either a cleared allow flag or a
         // set stop flag drops this event without reading the port.
@@ -551,7 +549,7 @@ public partial class Form1 : System.Windows.Forms.Form
                 // DataReceived runs on a serial-port worker thread, so the text is handed to
                 // RichDisp on the UI thread through BeginInvoke rather than written to controls
                 // here.
-                MyAsyncResult = BeginInvoke(new MyDelegate(RichDisp), new[] { serial_readBuffer });
+                BeginInvoke(new MyDelegate(RichDisp), new[] { serial_readBuffer });
             }
             else if (serial_readBuffer != "")
             {
@@ -564,7 +562,7 @@ public partial class Form1 : System.Windows.Forms.Form
                 }
 
                 mpc_command_flg = false;
-                BkpResult = BeginInvoke(new MyDelegate(RichDisp), new[] { serial_readBuffer });
+                BeginInvoke(new MyDelegate(RichDisp), new[] { serial_readBuffer });
 
                 // BKPモード監視用
                 p += serial_readBuffer;
