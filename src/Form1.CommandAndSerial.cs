@@ -615,8 +615,7 @@ public partial class Form1 : System.Windows.Forms.Form
         while (RichTextBox_print.Text.Length > 5000) // たまにここが長大になってサイズ確保のエラーになるのでブロック処理
         {
             {
-                string tmp_str = RichTextBox_print.Text.Remove(0, RichTextBox_print.Lines[0].Length + 1);
-                RichTextBox_print.Text = tmp_str;
+                RichTextBox_print.Text = RichTextBox_print.Text.Remove(0, RichTextBox_print.Lines[0].Length + 1);
                 System.Windows.Forms.Application.DoEvents();
             }
         }
@@ -668,9 +667,8 @@ public partial class Form1 : System.Windows.Forms.Form
         if (s && RichTextBox_print.Text.IndexOf("MPC-684f ADVFSC(r) REV-3.00") >= 0) // 最後の自分のIDが入っていたら
         {
             {
-                var withBlock = RichTextBox_print;
-                withBlock.Text = withBlock.Text.Replace("MPC-684f ADVFSC(r) REV-3.00", "");
-                withBlock.SelectionStart = withBlock.TextLength;
+                RichTextBox_print.Text = RichTextBox_print.Text.Replace("MPC-684f ADVFSC(r) REV-3.00", "");
+                RichTextBox_print.SelectionStart = RichTextBox_print.TextLength;
                 s = false;
             }
         }
