@@ -41,7 +41,7 @@ public partial class Form1 : System.Windows.Forms.Form
             TextBox_cmd_res.AppendText(command_ans + "\r\n#");
 
             // リストボックスに並び変え
-            for (int i = ComboBox_cmd.Items.Count - 1, loopTo = 0; i >= loopTo; i -= 1)
+            for (int i = ComboBox_cmd.Items.Count - 1; i >= 0; i -= 1)
             {
                 // Counting down keeps RemoveAt from shifting entries not yet visited; every copy
                 // of the command is removed, not just the first.
@@ -52,7 +52,7 @@ public partial class Form1 : System.Windows.Forms.Form
             // A blank slot is appended and every entry moved down one so the newest command lands
             // at index 0; e.g. [A, B] becomes [A, B, ""] then [cmd, A, B].
             ComboBox_cmd.Items.Add("");
-            for (int i = ComboBox_cmd.Items.Count - 1, loopTo1 = 1; i >= loopTo1; i -= 1)
+            for (int i = ComboBox_cmd.Items.Count - 1; i >= 1; i -= 1)
                 ComboBox_cmd.Items[i] = RuntimeHelpers.GetObjectValue(ComboBox_cmd.Items[i - 1]);
             ComboBox_cmd.Items[0] = cmd_str;
             ComboBox_cmd.Text = cmd_str;
@@ -164,14 +164,14 @@ public partial class Form1 : System.Windows.Forms.Form
             RichTextBox_list.ScrollToCaret();
 
             // リストボックスに並び変え
-            for (int i1 = ComboBox_beginstep.Items.Count - 1, loopTo1 = 0; i1 >= loopTo1; i1 -= 1)
+            for (int i1 = ComboBox_beginstep.Items.Count - 1; i1 >= 0; i1 -= 1)
             {
                 if (Operators.ConditionalCompareObjectEqual(ComboBox_beginstep.Items[i1], tmp_beginstep, false))
                     ComboBox_beginstep.Items.RemoveAt(i1);
             }
 
             ComboBox_beginstep.Items.Add("");
-            for (int i1 = ComboBox_beginstep.Items.Count - 1, loopTo2 = 1; i1 >= loopTo2; i1 -= 1)
+            for (int i1 = ComboBox_beginstep.Items.Count - 1; i1 >= 1; i1 -= 1)
                 ComboBox_beginstep.Items[i1] = RuntimeHelpers.GetObjectValue(ComboBox_beginstep.Items[i1 - 1]);
             ComboBox_beginstep.Items[0] = tmp_beginstep;
             ComboBox_beginstep.Text = tmp_beginstep;
@@ -287,7 +287,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
             // At most 3001 further LOG reads (i 0 to 3000) are made even if the end marker never
             // arrives.
-            int i = 0, loopTo = 3000;
+            int i = 0;
             do
             {
                 tmp_str = "LOG";
@@ -297,7 +297,7 @@ public partial class Form1 : System.Windows.Forms.Form
                     break;
                 i += 1;
             }
-            while (i <= loopTo);
+            while (i <= 3000);
             // Reached after the end marker or after the read limit, but not on the early return
             // for an immediately ended log.
             Label_log_notice.Show();
