@@ -511,9 +511,9 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             // ファイル取得
             if (!english)
-                tmp_str = MyProject.Application.Info.DirectoryPath.ToString() + "\\FTMW2K.exe";
+                tmp_str = MyProject.Application.Info.DirectoryPath + "\\FTMW2K.exe";
             else
-                tmp_str = MyProject.Application.Info.DirectoryPath.ToString() + "\\FTMW2KE.exe";
+                tmp_str = MyProject.Application.Info.DirectoryPath + "\\FTMW2KE.exe";
             System.Diagnostics.Process.Start(tmp_str);
         }
         catch (Exception ex)
