@@ -149,8 +149,8 @@ namespace VB2010_MPC_Monitor
 				{
 					checked
 					{
-						TextBox_pntmax.Text = Conversions.ToString(7000);
-						Label_pntmax.Text = "(Max " + Conversions.ToString(7000) + ")";
+						TextBox_pntmax.Text = Conversions.ToString(default_pntmax);
+						Label_pntmax.Text = "(Max " + Conversions.ToString(default_pntmax) + ")";
 						// The scroll maximum is set to the point count plus 5 here, but
 						// Button_pntmax_set_Click uses plus 2, so the two paths give different
 						// ranges.
