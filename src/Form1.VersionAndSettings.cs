@@ -17,8 +17,6 @@ namespace VB2010_MPC_Monitor
 			string ans;
 			int retry = 0;
 			string msg = "";
-			ans = "";
-			retry = 0;
 			try
 			{
 			    // Retries until the reply is numeric. The third non-numeric reply throws, and the
@@ -46,8 +44,7 @@ namespace VB2010_MPC_Monitor
 			}
 			// Both branches return true, so an unlisted model number only resets mpc_type to 0 and
 			// does not fail the check.
-			int type = mpc_type;
-			if (type == 2200 || type == 2000 || type == 1000)
+			if (mpc_type == 2200 || mpc_type == 2000 || mpc_type == 1000)
 			{
 				return true;
 			}
@@ -73,9 +70,6 @@ namespace VB2010_MPC_Monitor
 			string[] ans_array2 = null;
 			int idx1 = 0;
 			string[] seps = new string[] { " ", "\r" };
-			res1 = "";
-			res2 = "";
-			idx1 = 0;
 			try
 			{
 				mpc_type = 0;
@@ -438,7 +432,6 @@ namespace VB2010_MPC_Monitor
 		private void pg_select()
 		{
 			string msg = "";
-			msg = "";
 			try
 			{
 				// The PG command is sent only while the points tab is shown. A non-numeric combo
