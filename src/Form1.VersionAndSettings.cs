@@ -66,54 +66,54 @@ namespace VB2010_MPC_Monitor
 			string res2 = null;
 			int idx_pnt = 0;
 			string msg = "";
-			string[] ans_array1 = null;
-			string[] ans_array2 = null;
+			string[] ver_tokens = null;
+			string[] ver_parts = null;
 			int idx1 = 0;
 			string[] seps = new string[] { " ", "\r" };
 			try
 			{
 				mpc_type = 0;
 				res1 = MPC_Command("VER");
-				ans_array1 = res1.Split(seps, StringSplitOptions.None);
-				for (idx1 = 0; idx1 <= ans_array1.GetUpperBound(0); idx1++)
+				ver_tokens = res1.Split(seps, StringSplitOptions.None);
+				for (idx1 = 0; idx1 <= ver_tokens.GetUpperBound(0); idx1++)
 				{
-					if (ans_array1[idx1].IndexOf("MPC-2000") >= 0)
+					if (ver_tokens[idx1].IndexOf("MPC-2000") >= 0)
 					{
 						mpc_type = 2000;
 					}
-					if (ans_array1[idx1].IndexOf("MPC-2200") >= 0)
+					if (ver_tokens[idx1].IndexOf("MPC-2200") >= 0)
 					{
 						mpc_type = 2200;
 					}
-					if (ans_array1[idx1].IndexOf("MPC-1000") >= 0)
+					if (ver_tokens[idx1].IndexOf("MPC-1000") >= 0)
 					{
 						mpc_type = 1000;
 					}
-					if (ans_array1[idx1].IndexOf("MPC-1200") >= 0)
+					if (ver_tokens[idx1].IndexOf("MPC-1200") >= 0)
 					{
 						mpc_type = 1200;
 					}
 					// Model strings are tested in this order, so if one token holds several of
 					// them the last matching test wins; only mpc_type's final value is used.
-					if (ans_array1[idx1].IndexOf("MPC-2100") >= 0)
+					if (ver_tokens[idx1].IndexOf("MPC-2100") >= 0)
 					{
 						mpc_type = 2100;
 					}
-					if (ans_array1[idx1].IndexOf("MPC-3000") >= 0)
+					if (ver_tokens[idx1].IndexOf("MPC-3000") >= 0)
 					{
 						mpc_type = 3000;
 					}
 					// The first token containing "_" is read as the version, e.g. "1.14_18" gives
 					// major 114 and minor 18; dots are stripped before parsing and the scan stops
 					// there.
-					if (ans_array1[idx1].IndexOf("_") >= 0)
+					if (ver_tokens[idx1].IndexOf("_") >= 0)
 					{
-						res2 = ans_array1[idx1];
+						res2 = ver_tokens[idx1];
 						res1 = res2;
-						ans_array2 = res1.Split('_');
-						res1 = ans_array2[0];
+						ver_parts = res1.Split('_');
+						res1 = ver_parts[0];
 						res1 = res1.Replace(".", "");
-						res2 = ans_array2[1];
+						res2 = ver_parts[1];
 						mpc_major_ver = Conversions.ToInteger(res1);
 						mpc_minor_ver = Conversions.ToInteger(res2);
 						break;
@@ -631,10 +631,10 @@ namespace VB2010_MPC_Monitor
 		private void Read_Settings()
 		{
 			System.IO.StreamReader sur;
-			string tmp = "";
+			string line = "";
 			string[] ans_array = null;
 			string[] seps = new string[] { ":=" };
-			int l = 0;
+			int vari_index = 0;
 			int i = 0;
 			try
 			{
@@ -650,10 +650,10 @@ namespace VB2010_MPC_Monitor
 					{
 						for (i = 0; i <= System.Linq.Enumerable.Count(TextBox_settings.Lines) - 1; i++)
 						{
-							tmp = TextBox_settings.Lines[i];
+							line = TextBox_settings.Lines[i];
 							// A line without ":=" yields a single element; a matching key then
 							// throws IndexOutOfRange, which stops the whole load.
-							ans_array = tmp.Split(seps, StringSplitOptions.None);
+							ans_array = line.Split(seps, StringSplitOptions.None);
 							if (ans_array[0] == "COM")
 							{
 								ComboBox_PortNumber.Text = ans_array[1];
@@ -677,8 +677,8 @@ namespace VB2010_MPC_Monitor
 							// above 7 or a short key throws.
 							if (ans_array[0].IndexOf("VARIABLE") >= 0)
 							{
-								l = (int)Math.Round(Conversion.Val(ans_array[0].Substring(8, 2)));
-								ListView_vari.Items[l].Text = ans_array[1];
+								vari_index = (int)Math.Round(Conversion.Val(ans_array[0].Substring(8, 2)));
+								ListView_vari.Items[vari_index].Text = ans_array[1];
 							}
 							// IndexOf is a substring test, so "FILECMD" would also match
 							// "COMMAND"-style keys that share a substring; the keys written today
@@ -818,19 +818,19 @@ namespace VB2010_MPC_Monitor
 		private void Button_clr_cu_out_Click(object sender, EventArgs e)
 		{
 			string msg = "";
-			string ans = "";
+			string confirm_msg = "";
 
 			// The confirmation text follows the language flag; the command is sent only after Yes.
 			msg = "CLR_OUTP &H2";
 			if (!english)
 			{
-				ans = "CUnet出力をクリアします";
+				confirm_msg = "CUnet出力をクリアします";
 			}
 			else
 			{
-				ans = "Do you want to turn off all CUnet outputs?";
+				confirm_msg = "Do you want to turn off all CUnet outputs?";
 			}
-			if (MessageBox.Show(ans, "MPC Monitor", MessageBoxButtons.YesNo) == DialogResult.Yes)
+			if (MessageBox.Show(confirm_msg, "MPC Monitor", MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
 				try
 				{
