@@ -19,9 +19,7 @@ namespace VB2010_MPC_Monitor
         // MIO
         private void TextBox_mio_bank_KeyDown(object sender, KeyEventArgs e)
         {
-            object left = e.KeyCode;
-            object right = Keys.Return;
-            if (Operators.ConditionalCompareObjectEqual(left, right, false))
+            if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 int v;
                 try
@@ -76,9 +74,7 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_ip_bank_KeyDown(object sender, KeyEventArgs e)
         {
-            object left = e.KeyCode;
-            object right = Keys.Return;
-            if (Operators.ConditionalCompareObjectEqual(left, right, false))
+            if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 int v;
                 int num = 0;
@@ -200,9 +196,7 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_op_bank_KeyDown(object sender, KeyEventArgs e)
         {
-            object left = e.KeyCode;
-            object right = Keys.Return;
-            if (Operators.ConditionalCompareObjectEqual(left, right, false))
+            if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 int v;
                 int num = 0;
@@ -322,9 +316,7 @@ namespace VB2010_MPC_Monitor
         // MBKIO
         private void TextBox_mbkio_bank_KeyDown(object sender, KeyEventArgs e)
         {
-            object left = e.KeyCode;
-            object right = Keys.Return;
-            if (Operators.ConditionalCompareObjectEqual(left, right, false))
+            if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 int v;
                 try
@@ -371,9 +363,7 @@ namespace VB2010_MPC_Monitor
         // CUNET
         private void TextBox_cu_out_bank_KeyDown(object sender, KeyEventArgs e)
         {
-            object left = e.KeyCode;
-            object right = Keys.Return;
-            if (Operators.ConditionalCompareObjectEqual(left, right, false))
+            if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 int v;
                 try
@@ -427,9 +417,7 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_cu_in_bank_KeyDown(object sender, KeyEventArgs e)
         {
-            object left = e.KeyCode;
-            object right = Keys.Return;
-            if (Operators.ConditionalCompareObjectEqual(left, right, false))
+            if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 int v;
                 try
@@ -480,9 +468,7 @@ namespace VB2010_MPC_Monitor
         // MBK DT
         private void TextBox_mbkdt_adr_KeyDown(object sender, KeyEventArgs e)
         {
-            object left = e.KeyCode;
-            object right = Keys.Return;
-            if (Operators.ConditionalCompareObjectEqual(left, right, false))
+            if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 int v;
                 try
@@ -871,35 +857,27 @@ namespace VB2010_MPC_Monitor
 
         private void ComboBox_file_beginstep_KeyDown(object sender, KeyEventArgs e)
         {
-            object left = e.KeyCode;
-            object right = Keys.F4;
             // F4 is swallowed so it cannot open the drop-down list.
-            if (Operators.ConditionalCompareObjectEqual(left, right, false))
+            if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.F4, false))
             {
                 e.Handled = true;
             }
-            object obj3 = e.KeyCode;
-            object obj4 = Keys.Up;
             // Any key other than Up, Down or Enter closes an open drop-down, so typing never
             // happens with the list open.
-            if (((Operators.ConditionalCompareObjectEqual(obj3, obj4, false) | Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Down, false)) | Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false)))
+            if (((Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Up, false) | Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Down, false)) | Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false)))
             {
             }
             else
             {
                 ComboBox_file_beginstep.DroppedDown = false;
             }
-            object obj2 = e.KeyCode;
-            object obj1 = Keys.Return;
-            if (Operators.ConditionalCompareObjectEqual(obj2, obj1, false))
+            if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 Button_file_list.PerformClick();
             }
             else
             {
-                object obj5 = e.KeyCode;
-                object obj6 = Keys.Escape;
-                if (Operators.ConditionalCompareObjectEqual(obj5, obj6, false))
+                if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Escape, false))
                 {
                     RichTextBox_print.Focus();
                 }
