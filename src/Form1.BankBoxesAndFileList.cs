@@ -28,10 +28,9 @@ namespace VB2010_MPC_Monitor
                     // the scroll bar and leaves the text as typed.
                     v = Conversions.ToInteger(TextBox_mio_bank.Text);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
+                    ProjectData.SetProjectError(ex);
                     VScrollBar_mio.Focus();
                     ProjectData.ClearProjectError();
                     return;
@@ -82,10 +81,9 @@ namespace VB2010_MPC_Monitor
                 {
                     v = Conversions.ToInteger(TextBox_ip_bank.Text);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
+                    ProjectData.SetProjectError(ex);
                     VScrollBar_ip.Focus();
                     ProjectData.ClearProjectError();
                     return;
@@ -204,10 +202,9 @@ namespace VB2010_MPC_Monitor
                 {
                     v = Conversions.ToInteger(TextBox_op_bank.Text);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
+                    ProjectData.SetProjectError(ex);
                     VScrollBar_op.Focus();
                     ProjectData.ClearProjectError();
                     return;
@@ -323,10 +320,9 @@ namespace VB2010_MPC_Monitor
                 {
                     v = Conversions.ToInteger(TextBox_mbkio_bank.Text);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
+                    ProjectData.SetProjectError(ex);
                     VScrollBar_mbkio.Focus();
                     ProjectData.ClearProjectError();
                     return;
@@ -370,10 +366,9 @@ namespace VB2010_MPC_Monitor
                 {
                     v = Conversions.ToInteger(TextBox_cu_out_bank.Text);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
+                    ProjectData.SetProjectError(ex);
                     VScrollBar_cu_out.Focus();
                     ProjectData.ClearProjectError();
                     return;
@@ -424,10 +419,9 @@ namespace VB2010_MPC_Monitor
                 {
                     v = Conversions.ToInteger(TextBox_cu_in_bank.Text);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
+                    ProjectData.SetProjectError(ex);
                     VScrollBar_cu_in.Focus();
                     ProjectData.ClearProjectError();
                     return;
@@ -475,10 +469,9 @@ namespace VB2010_MPC_Monitor
                 {
                     v = Conversions.ToInteger(TextBox_mbkdt_adr_move.Text);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
+                    ProjectData.SetProjectError(ex);
                     VScrollBar_mbkdt.Focus();
                     ProjectData.ClearProjectError();
                     return;
@@ -746,11 +739,10 @@ namespace VB2010_MPC_Monitor
                     ComboBox_file_beginstep.Text = step;
                     Button_file_next.Enabled = true;
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
-                    string[] textArray1 = new string[] { exception.Message, "\r\n", step };
+                    ProjectData.SetProjectError(ex);
+                    string[] textArray1 = new string[] { ex.Message, "\r\n", step };
                     MessageBox.Show(string.Concat(textArray1), "MPC Monitor");
                     ComboBox_file_beginstep.Text = "";
                     ProjectData.ClearProjectError();
@@ -802,11 +794,10 @@ namespace VB2010_MPC_Monitor
                     }
                     rd.Close();
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
-                    MessageBox.Show(exception.Message);
+                    ProjectData.SetProjectError(ex);
+                    MessageBox.Show(ex.Message);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -844,11 +835,10 @@ namespace VB2010_MPC_Monitor
                 // A bare LIST continues from where the previous listing stopped.
                 MPC_Command_EchoCancel( "LIST" );
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
-                MessageBox.Show("LIST\r\n" + exception.Message, "MPC Monitor");
+                ProjectData.SetProjectError(ex);
+                MessageBox.Show("LIST\r\n" + ex.Message, "MPC Monitor");
                 ProjectData.ClearProjectError();
             }
             Button_file_next.Enabled = true;
