@@ -536,13 +536,10 @@ namespace VB2010_MPC_Monitor
                 {
                     0
                 }, null, null);
-                object instance = sender;
-                string memberName = "SelectionLength";
-                object[] arguments = new object[]
+                NewLateBinding.LateSet(sender, null, "SelectionLength", new object[]
                 {
                     RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "TextLength", new object[0], null, null, null))
-                };
-                NewLateBinding.LateSet(instance, null, memberName, arguments, null, null);
+                }, null, null);
                 NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "BorderStyle", new object[]
                 {
                     BorderStyle.FixedSingle
@@ -665,8 +662,7 @@ namespace VB2010_MPC_Monitor
             // label can start a listing.
             if (RichTextBox_print.SelectionLength > 0)
             {
-                string text1 = RichTextBox_print.SelectedText.Trim();
-                if (text1.IndexOf("\n") >= 0)
+                if (RichTextBox_print.SelectedText.Trim().IndexOf("\n") >= 0)
                 {
                     MessageBox.Show("選択範囲が正しくありません", "MPC Monitor");
                     Button_file_list.Enabled = true;
@@ -718,8 +714,7 @@ namespace VB2010_MPC_Monitor
                     // The command is written before the history is updated, so a failed write
                     // leaves the history unchanged.
                     SerialPort1.Write("LIST " + step + " 10\r");
-                    int num2 = checked(ComboBox_file_beginstep.Items.Count - 1);
-                    for (int i = num2; i >= 0; i = checked(i + -1))
+                    for (int i = checked(ComboBox_file_beginstep.Items.Count - 1); i >= 0; i = checked(i + -1))
                     {
                         string b = Conversions.ToString(ComboBox_file_beginstep.Items[i]);
                         if ((Operators.CompareString(b, step, false) == 0) | (b.IndexOf("/**") == 0))
@@ -730,8 +725,7 @@ namespace VB2010_MPC_Monitor
                     // Adds an empty slot and shifts every entry down by one so the new step can go
                     // at index 0, newest first.
                     ComboBox_file_beginstep.Items.Add("");
-                    num2 = checked(ComboBox_file_beginstep.Items.Count - 1);
-                    for (int i = num2; i >= 1; i = checked(i + -1))
+                    for (int i = checked(ComboBox_file_beginstep.Items.Count - 1); i >= 1; i = checked(i + -1))
                     {
                         ComboBox_file_beginstep.Items[i] = RuntimeHelpers.GetObjectValue(ComboBox_file_beginstep.Items[checked(i - 1)]);
                     }
@@ -742,8 +736,7 @@ namespace VB2010_MPC_Monitor
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    string[] textArray1 = new string[] { ex.Message, "\r\n", step };
-                    MessageBox.Show(string.Concat(textArray1), "MPC Monitor");
+                    MessageBox.Show(ex.Message + "\r\n" + step, "MPC Monitor");
                     ComboBox_file_beginstep.Text = "";
                     ProjectData.ClearProjectError();
                 }
@@ -759,7 +752,6 @@ namespace VB2010_MPC_Monitor
         /// </summary>
         public bool get_label_from_file()
         {
-            int num = 0;
             OpenFileDialog1.FileName = Program_Name;
             OpenFileDialog1.Filter = "F2K File|*.F2K";
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
@@ -896,8 +888,7 @@ namespace VB2010_MPC_Monitor
             step = step.Replace("\t", " ");
             // Val reads the leading digits as the line number; a line without one, such as a label
             // or comment, gives 0 and is rejected.
-            int num = checked((int)Math.Round(Conversion.Val(step)));
-            if (num == 0)
+            if (checked((int)Math.Round(Conversion.Val(step))) == 0)
             {
                 MessageBox.Show("Invalid Statement\r\n" + step, "MPC Monitor");
                 return;
@@ -968,10 +959,9 @@ namespace VB2010_MPC_Monitor
             {
                 int num4;
                 int num5;
-                num3 = checked(ComboBox_file_edit.Items.Count - 1);
                 // The accepted line is moved to the top of the edit history with no duplicates,
                 // like the listing history.
-                for (num4 = num3; num4 >= 0; num4 = checked(num4 + -1))
+                for (num4 = checked(ComboBox_file_edit.Items.Count - 1); num4 >= 0; num4 = checked(num4 + -1))
                 {
                     if (Operators.ConditionalCompareObjectEqual(ComboBox_file_edit.Items[num4], command, false))
                     {
@@ -979,8 +969,7 @@ namespace VB2010_MPC_Monitor
                     }
                 }
                 ComboBox_file_edit.Items.Add("");
-                num3 = checked(ComboBox_file_edit.Items.Count - 1);
-                num5 = num3;
+                num5 = checked(ComboBox_file_edit.Items.Count - 1);
                 while (num5 >= 1)
                 {
                     ComboBox_file_edit.Items[num5] = RuntimeHelpers.GetObjectValue(ComboBox_file_edit.Items[checked(num5 - 1)]);
