@@ -914,8 +914,8 @@ namespace VB2010_MPC_Monitor
             string command = ComboBox_file_edit.Text;
             // A command must start with a non-zero line number; an empty entry only returns focus
             // to the output.
-            int num3 = checked((int)Math.Round(Conversion.Val(command)));
-            if (num3 == 0)
+            int line_number = checked((int)Math.Round(Conversion.Val(command)));
+            if (line_number == 0)
             {
                 if (Operators.CompareString(command.Trim(), "", false) == 0)
                 {
@@ -933,54 +933,53 @@ namespace VB2010_MPC_Monitor
             CheckBox_print.Checked = true;
             // Sends the bare line number first and then the full line; the reply to the second is
             // checked for an error.
-            MPC_Command(num3.ToString());
+            MPC_Command(line_number.ToString());
             MPC_Command(command);
 
-            string[] strArray = command_ans.Split(new char[]
+            string[] reply_parts = command_ans.Split(new char[]
             {
                 '\r'
             });
             // More than one part in the reply after splitting on CR is treated as an error and
             // shown; a single part counts as accepted.
-            if (strArray.Count<string>() > 1)
+            if (reply_parts.Count<string>() > 1)
             {
-                string text = "";
-                int num2 = 0;
-                int num = checked(strArray.Count<string>() - 1);
-                num3 = num2;
-                while (num3 <= num)
+                string reply = "";
+                int i = 0;
+                int last = checked(reply_parts.Count<string>() - 1);
+                while (i <= last)
                 {
-                    text += strArray[num3];
-                    num3 = checked(num3 + 1);
+                    reply += reply_parts[i];
+                    i = checked(i + 1);
                 }
-                MessageBox.Show(text, "MPC Monitor");
+                MessageBox.Show(reply, "MPC Monitor");
             }
             else
             {
-                int num4;
-                int num5;
+                int i;
+                int j;
                 // The accepted line is moved to the top of the edit history with no duplicates,
                 // like the listing history.
-                for (num4 = checked(ComboBox_file_edit.Items.Count - 1); num4 >= 0; num4 = checked(num4 + -1))
+                for (i = checked(ComboBox_file_edit.Items.Count - 1); i >= 0; i = checked(i + -1))
                 {
-                    if (Operators.ConditionalCompareObjectEqual(ComboBox_file_edit.Items[num4], command, false))
+                    if (Operators.ConditionalCompareObjectEqual(ComboBox_file_edit.Items[i], command, false))
                     {
-                        ComboBox_file_edit.Items.RemoveAt(num4);
+                        ComboBox_file_edit.Items.RemoveAt(i);
                     }
                 }
                 ComboBox_file_edit.Items.Add("");
-                num5 = checked(ComboBox_file_edit.Items.Count - 1);
-                while (num5 >= 1)
+                j = checked(ComboBox_file_edit.Items.Count - 1);
+                while (j >= 1)
                 {
-                    ComboBox_file_edit.Items[num5] = RuntimeHelpers.GetObjectValue(ComboBox_file_edit.Items[checked(num5 - 1)]);
-                    num5 = checked(num5 + -1);
+                    ComboBox_file_edit.Items[j] = RuntimeHelpers.GetObjectValue(ComboBox_file_edit.Items[checked(j - 1)]);
+                    j = checked(j + -1);
                 }
                 ComboBox_file_edit.Items[0] = command;
                 ComboBox_file_edit.Text = command;
                 RichTextBox_print.SelectionStart = RichTextBox_print.TextLength;
                 // The accepted line is appended under a marker so the changed line can be seen in
                 // the listing.
-                RichTextBox_print.SelectedText = "\r\n/*** Modified ***/\r\n" + strArray[0] + "\r\n";
+                RichTextBox_print.SelectedText = "\r\n/*** Modified ***/\r\n" + reply_parts[0] + "\r\n";
                 RichTextBox_print.Focus();
                 stop_serial_DataReceived = false;
             }
