@@ -76,7 +76,7 @@ namespace VB2010_MPC_Monitor
             if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 int v;
-                int num = 0;
+                int index = 0;
                 try
                 {
                     v = Conversions.ToInteger(TextBox_ip_bank.Text);
@@ -124,7 +124,7 @@ namespace VB2010_MPC_Monitor
                     case 45:
                     case 46:
                     case 47:
-                        num = v;
+                        index = v;
                         break;
 
                     case 72:
@@ -151,23 +151,23 @@ namespace VB2010_MPC_Monitor
                     case 93:
                     case 94:
                     case 95:
-                        num = checked(v - 24);
+                        index = checked(v - 24);
                         break;
 
                     case 120:
-                        num = 72;
+                        index = 72;
                         break;
 
                     // Zero marks "not an input bank"; this works only because no input bank maps
                     // to index 0.
                     default:
-                        num = 0;
+                        index = 0;
                         break;
                 }
 
-                if (num != 0)
+                if (index != 0)
                 {
-                    VScrollBar_ip.Value = num;
+                    VScrollBar_ip.Value = index;
                     ip_number_disp();
                     VScrollBar_ip.Focus();
                 }
@@ -197,7 +197,7 @@ namespace VB2010_MPC_Monitor
             if (Operators.ConditionalCompareObjectEqual(e.KeyCode, Keys.Return, false))
             {
                 int v;
-                int num = 0;
+                int index = 0;
                 try
                 {
                     v = Conversions.ToInteger(TextBox_op_bank.Text);
@@ -242,7 +242,7 @@ namespace VB2010_MPC_Monitor
                     case 21:
                     case 22:
                     case 23:
-                        num = v;
+                        index = v;
                         break;
 
                     case 48:
@@ -269,23 +269,23 @@ namespace VB2010_MPC_Monitor
                     case 69:
                     case 70:
                     case 71:
-                        num = checked(v - 24);
+                        index = checked(v - 24);
                         break;
 
                     case 96:
-                        num = 48;
+                        index = 48;
                         break;
 
                     // Output bank 0 is valid, so the "not found" marker has to be -1 rather than 0
                     // as in the input handler.
                     default:
-                        num = -1;
+                        index = -1;
                         break;
                 }
 
-                if (num >= 0)
+                if (index >= 0)
                 {
-                    VScrollBar_op.Value = num;
+                    VScrollBar_op.Value = index;
                     op_number_disp();
                     VScrollBar_op.Focus();
                 }
@@ -716,8 +716,8 @@ namespace VB2010_MPC_Monitor
                     SerialPort1.Write("LIST " + step + " 10\r");
                     for (int i = checked(ComboBox_file_beginstep.Items.Count - 1); i >= 0; i = checked(i + -1))
                     {
-                        string b = Conversions.ToString(ComboBox_file_beginstep.Items[i]);
-                        if ((Operators.CompareString(b, step, false) == 0) | (b.IndexOf("/**") == 0))
+                        string entry = Conversions.ToString(ComboBox_file_beginstep.Items[i]);
+                        if ((Operators.CompareString(entry, step, false) == 0) | (entry.IndexOf("/**") == 0))
                         {
                             ComboBox_file_beginstep.Items.RemoveAt(i);
                         }
@@ -761,26 +761,26 @@ namespace VB2010_MPC_Monitor
                 My.MyProject.Forms.Form2.Label_file_name.Text = Program_Name;
                 try
                 {
-                    string aa;
+                    string line;
                     // The source file is read as Shift-JIS.
                     StreamReader rd = new StreamReader(Program_Name, Encoding.GetEncoding("shift_jis"));
                     My.MyProject.Forms.Form2.ListView_label_list.Items.Clear();
                     while (rd.Peek() >= 0)
                     {
-                        aa = rd.ReadLine();
+                        line = rd.ReadLine();
                         // Reading stops at the first line containing END_OF_LOAD, so labels after
                         // it are never listed.
-                        if (aa.IndexOf("END_OF_LOAD") >= 0)
+                        if (line.IndexOf("END_OF_LOAD") >= 0)
                             break;
 
-                        aa = aa.Trim();
+                        line = line.Trim();
 
-                        if (Operators.CompareString(aa, "", false) != 0)
+                        if (Operators.CompareString(line, "", false) != 0)
                         {
-                            if (Operators.CompareString(aa[0].ToString(), "*", false) == 0)
+                            if (Operators.CompareString(line[0].ToString(), "*", false) == 0)
                             {
-                                aa = aa.Substring(1);
-                                My.MyProject.Forms.Form2.ListView_label_list.Items.Add(aa);
+                                line = line.Substring(1);
+                                My.MyProject.Forms.Form2.ListView_label_list.Items.Add(line);
                             }
                         }
                     }
@@ -818,9 +818,9 @@ namespace VB2010_MPC_Monitor
                 {
                     RichTextBox_print.ReadOnly = false;
                     RichTextBox_print.SelectionStart = RichTextBox_print.TextLength;
-                    string text = RichTextBox_print.Lines[RichTextBox_print.Text.Substring(0, RichTextBox_print.SelectionStart).Count(c => c == '\n')];
-                    RichTextBox_print.SelectionStart = checked(RichTextBox_print.TextLength - text.Length);
-                    RichTextBox_print.SelectionLength = text.Length;
+                    string last_line = RichTextBox_print.Lines[RichTextBox_print.Text.Substring(0, RichTextBox_print.SelectionStart).Count(c => c == '\n')];
+                    RichTextBox_print.SelectionStart = checked(RichTextBox_print.TextLength - last_line.Length);
+                    RichTextBox_print.SelectionLength = last_line.Length;
                     RichTextBox_print.SelectedText = "";
                     RichTextBox_print.ReadOnly = true;
                 }
