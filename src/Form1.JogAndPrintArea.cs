@@ -590,7 +590,6 @@ namespace VB2010_MPC_Monitor
 
         private void MethodBKP_Next(object sender, EventArgs e)
         {
-            bool ComDummy = BKP_Mode;
             // BKP_Mode is cleared before sending, so incoming text is handled outside breakpoint
             // mode. "n" steps to the next line and "t" traces.
             BKP_Mode = false;
@@ -600,7 +599,6 @@ namespace VB2010_MPC_Monitor
 
         private void MethodBKP_Trace(object sender, EventArgs e)
         {
-            bool ComDummy = BKP_Mode;
             BKP_Mode = false;
             SerialPort1.Write("t\r");
             RichTextBox_print.Focus();
@@ -647,7 +645,7 @@ namespace VB2010_MPC_Monitor
             {
                 // GetCaretPos gives the caret position in client coordinates of the focused
                 // control. The menu opens 10 pixels below and to the right of it.
-                long ret = GetCaretPos(ref tmp);
+                GetCaretPos(ref tmp);
                 // Holding Ctrl opens the second context menu, matching the mouse handler, which
                 // opens the first menu only when Ctrl is not held.
                 if ((Control.ModifierKeys & Keys.Control) == Keys.Control)
@@ -687,7 +685,6 @@ namespace VB2010_MPC_Monitor
 
             try
             {
-                string txt = "MON";
                 SerialPort1.Write("MON\r");
                 // The controller echoes the command first, so reading up to the echoed "MON\r"
                 // drops it. The next read collects the reply up to the "\n#" sequence that ends a
@@ -844,8 +841,7 @@ namespace VB2010_MPC_Monitor
 
         private void Button_CounerClr_Click(object sender, EventArgs e)
         {
-            string txt = "Clear all counters.";
-            if (MessageBox.Show(txt, "MPC Monitor", MessageBoxButtons.YesNo) == global::System.Windows.Forms.DialogResult.Yes)
+            if (MessageBox.Show("Clear all counters.", "MPC Monitor", MessageBoxButtons.YesNo) == global::System.Windows.Forms.DialogResult.Yes)
             {
                 // The argument -1 is passed so that every counter is cleared, as the prompt text
                 // says.
