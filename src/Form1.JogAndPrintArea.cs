@@ -157,20 +157,20 @@ namespace VB2010_MPC_Monitor
         }
 
         /// <summary>
-        /// md true re-enables the button and gives it focus back after a 25 ms pause. md false
+        /// enable true re-enables the button and gives it focus back after a 25 ms pause. enable false
         /// disables it and then pauses 25 ms. The calls are paired around each jog or stop command.
         /// </summary>
-        private void JogButton_EnableDisable(bool md, Button obj)
+        private void JogButton_EnableDisable(bool enable, Button button)
         {
-            if (md == true)
+            if (enable == true)
             {
                 System.Threading.Thread.Sleep(25);
-                obj.Enabled = true;
-                obj.Focus();
+                button.Enabled = true;
+                button.Focus();
             }
             else
             {
-                obj.Enabled = false;
+                button.Enabled = false;
                 System.Threading.Thread.Sleep(25);
             }
         }
@@ -640,21 +640,21 @@ namespace VB2010_MPC_Monitor
             }
 
             // Screen Context Menu Activate
-            POINTAPI tmp = default;
+            POINTAPI caret_pos = default;
             if (e.KeyCode == Keys.Apps)
             {
                 // GetCaretPos gives the caret position in client coordinates of the focused
                 // control. The menu opens 10 pixels below and to the right of it.
-                GetCaretPos(ref tmp);
+                GetCaretPos(ref caret_pos);
                 // Holding Ctrl opens the second context menu, matching the mouse handler, which
                 // opens the first menu only when Ctrl is not held.
                 if ((Control.ModifierKeys & Keys.Control) == Keys.Control)
                 {
-                    ContextMenuStrip2.Show(RichTextBox_print, new System.Drawing.Point(tmp.x + 10, tmp.y + 10));
+                    ContextMenuStrip2.Show(RichTextBox_print, new System.Drawing.Point(caret_pos.x + 10, caret_pos.y + 10));
                 }
                 else
                 {
-                    ContextMenuStrip1.Show(RichTextBox_print, new System.Drawing.Point(tmp.x + 10, tmp.y + 10));
+                    ContextMenuStrip1.Show(RichTextBox_print, new System.Drawing.Point(caret_pos.x + 10, caret_pos.y + 10));
                 }
             }
 
@@ -859,17 +859,17 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_hwd_TextChanged(object sender, EventArgs e)
         {
-            string pathname = TextBox_hwd.Text;
-            string fchr;
+            string hwd_text = TextBox_hwd.Text;
+            string code;
 
-            if (pathname == "")
+            if (hwd_text == "")
             {
                 return;
             }
             // Only the first two characters are checked. "/L", "/T" or "/P" close the variable
             // list windows and switch to the file tab.
-            fchr = Strings.Left(pathname, 2);
-            if (fchr == "/L" | fchr == "/T" | fchr == "/P")
+            code = Strings.Left(hwd_text, 2);
+            if (code == "/L" | code == "/T" | code == "/P")
             {
                 if (My.MyProject.Forms.Dialog_Vlist.Visible)
                 {
