@@ -10,7 +10,6 @@ namespace VB2010_MPC_Monitor
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 
-// OTHER
 public string MPC_Command(string cmd)
 	{
 		const string delimitter = "\n#";
