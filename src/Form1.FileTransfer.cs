@@ -113,8 +113,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
             catch (global::System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
-                global::System.Windows.Forms.MessageBox.Show(ex1.Message);
+                global::System.Windows.Forms.MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -181,11 +180,10 @@ public partial class Form1 : global::System.Windows.Forms.Form
             catch (global::System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 strbuf = SerialPort1.ReadExisting(); // End of Program Read
                 if (strbuf.Trim() != "#" & !process_abort)
                 {
-                    RichTextBox_print.AppendText(ex1.Message + "\r\n#");
+                    RichTextBox_print.AppendText(ex.Message + "\r\n#");
                 }
                 else
                 {
@@ -203,7 +201,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                     }
 
                     if (process_abort)
-                        RichTextBox_print.AppendText(ex1.Message + "\r\n#");
+                        RichTextBox_print.AppendText(ex.Message + "\r\n#");
                     else
                         RichTextBox_print.AppendText("/*** Completed ***/\r\n#");
                 }
@@ -256,8 +254,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
             catch (global::System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
-                global::System.Windows.Forms.MessageBox.Show(ex2.Message + "\r\n", "MPC Monitor");
+                global::System.Windows.Forms.MessageBox.Show(ex.Message + "\r\n", "MPC Monitor");
                 File_Control_Enable();
                 ProjectData.ClearProjectError();
             }
@@ -276,8 +273,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
         catch (global::System.Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            var ex1 = ex;
-            global::System.Windows.Forms.MessageBox.Show(ex1.Message + "\r\n", "MPC Monitor");
+            global::System.Windows.Forms.MessageBox.Show(ex.Message + "\r\n", "MPC Monitor");
             ProjectData.ClearProjectError();
         }
     }
@@ -316,7 +312,6 @@ public partial class Form1 : global::System.Windows.Forms.Form
         catch (global::System.Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            var ex1 = ex;
             ProjectData.ClearProjectError();
         }
 
@@ -403,8 +398,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
             catch (global::System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
-                global::System.Windows.Forms.MessageBox.Show(ex1.Message);
+                global::System.Windows.Forms.MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -480,11 +474,10 @@ public partial class Form1 : global::System.Windows.Forms.Form
             catch (global::System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 tbuf = SerialPort1.ReadExisting(); // End of Program Read
                 if (!(tbuf.Trim() == "#") && !process_abort && strbuf.Trim() != "#")
                 {
-                    RichTextBox_print.AppendText(ex1.Message + "\r\n#");
+                    RichTextBox_print.AppendText(ex.Message + "\r\n#");
                 }
                 else
                 {
@@ -502,7 +495,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                     }
 
                     if (process_abort)
-                        RichTextBox_print.AppendText(ex1.Message + "\r\n#");
+                        RichTextBox_print.AppendText(ex.Message + "\r\n#");
                     else
                         RichTextBox_print.AppendText("/*** Completed ***/\r\n#");
                 }
@@ -580,8 +573,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
             catch (global::System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
-                global::System.Windows.Forms.MessageBox.Show(ex1.Message);
+                global::System.Windows.Forms.MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -643,11 +635,10 @@ public partial class Form1 : global::System.Windows.Forms.Form
             catch (global::System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 tbuf = SerialPort1.ReadExisting(); // End of Program Read
                 if (tbuf.Trim() != "#" & !process_abort)
                 {
-                    RichTextBox_print.AppendText(ex1.Message + "\r\n#");
+                    RichTextBox_print.AppendText(ex.Message + "\r\n#");
                 }
                 else
                 {
@@ -665,7 +656,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                     }
 
                     if (process_abort)
-                        RichTextBox_print.AppendText(ex1.Message + "\r\n#");
+                        RichTextBox_print.AppendText(ex.Message + "\r\n#");
                     else
                         RichTextBox_print.AppendText("/*** Completed ***/\r\n#");
                 }

@@ -44,8 +44,7 @@ namespace VB2010_MPC_Monitor
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
-					MessageBox.Show(ex2.Message + "\r\n" + program_editor);
+					MessageBox.Show(ex.Message + "\r\n" + program_editor);
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -79,15 +78,13 @@ namespace VB2010_MPC_Monitor
 			catch (TimeoutException ex)
 			{
 				ProjectData.SetProjectError(ex);
-				TimeoutException ex2 = ex;
-				MessageBox.Show(ex2.Message);
+				MessageBox.Show(ex.Message);
 				ProjectData.ClearProjectError();
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex3);
-				Exception ex4 = ex3;
-				MessageBox.Show(ex4.Message);
+				ProjectData.SetProjectError(ex);
+				MessageBox.Show(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 
@@ -425,9 +422,7 @@ namespace VB2010_MPC_Monitor
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				var message = ex2.Message + "\r\n";
-				MessageBox.Show(message, "MPC Monitor");
+				MessageBox.Show(ex.Message + "\r\n", "MPC Monitor");
 				ProjectData.ClearProjectError();
 			}
 			Button_file_command_exec.Enabled = true;
@@ -493,8 +488,7 @@ namespace VB2010_MPC_Monitor
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message + "\r\n" + write_message, "MPC Monitor");
+				MessageBox.Show(ex.Message + "\r\n" + write_message, "MPC Monitor");
 				ProjectData.ClearProjectError();
 			}
 			RichTextBox_print.Focus();
@@ -615,8 +609,7 @@ namespace VB2010_MPC_Monitor
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message + "\r\n", "MPC Monitor");
+				MessageBox.Show(ex.Message + "\r\n", "MPC Monitor");
 				ProjectData.ClearProjectError();
 			}
 			RichTextBox_print.Focus();
@@ -659,8 +652,7 @@ namespace VB2010_MPC_Monitor
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message + "\r\n" + command_text, "MPC Monitor");
+				MessageBox.Show(ex.Message + "\r\n" + command_text, "MPC Monitor");
 				ProjectData.ClearProjectError();
 			}
 			JogButton_EnableDisable(true, (Button)sender);
@@ -703,8 +695,7 @@ namespace VB2010_MPC_Monitor
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message + "\r\n" + command_text, "MPC Monitor");
+				MessageBox.Show(ex.Message + "\r\n" + command_text, "MPC Monitor");
 				ProjectData.ClearProjectError();
 			}
 			JogButton_EnableDisable(true, (Button)sender);
@@ -748,8 +739,7 @@ namespace VB2010_MPC_Monitor
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message + "\r\n" + command_text, "MPC Monitor");
+				MessageBox.Show(ex.Message + "\r\n" + command_text, "MPC Monitor");
 				ProjectData.ClearProjectError();
 			}
 			JogButton_EnableDisable(true, (Button)sender);
@@ -793,8 +783,7 @@ namespace VB2010_MPC_Monitor
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message + "\r\n" + command_text, "MPC Monitor");
+				MessageBox.Show(ex.Message + "\r\n" + command_text, "MPC Monitor");
 				ProjectData.ClearProjectError();
 			}
 			JogButton_EnableDisable(true, (Button)sender);
@@ -839,8 +828,7 @@ namespace VB2010_MPC_Monitor
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message + "\r\n" + command_text, "MPC Monitor");
+				MessageBox.Show(ex.Message + "\r\n" + command_text, "MPC Monitor");
 				ProjectData.ClearProjectError();
 			}
 			JogButton_EnableDisable(true, (Button)sender);

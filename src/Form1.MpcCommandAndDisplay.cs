@@ -415,8 +415,7 @@ public string MPC_Command(string cmd)
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception er = ex;
-			MessageBox.Show(er.Message + "\r\n" + rs, "MPC Monitor");
+			MessageBox.Show(ex.Message + "\r\n" + rs, "MPC Monitor");
 			ProjectData.ClearProjectError();
 		}
 
@@ -440,8 +439,7 @@ public string MPC_Command(string cmd)
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception er = ex;
-			MessageBox.Show(er.Message + "\r\n" + rs, "MPC Monitor");
+			MessageBox.Show(ex.Message + "\r\n" + rs, "MPC Monitor");
 			ProjectData.ClearProjectError();
 		}
 
@@ -465,8 +463,7 @@ public string MPC_Command(string cmd)
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception er = ex;
-			MessageBox.Show(er.Message + "\r\n" + rs, "MPC Monitor");
+			MessageBox.Show(ex.Message + "\r\n" + rs, "MPC Monitor");
 			ProjectData.ClearProjectError();
 		}
 
