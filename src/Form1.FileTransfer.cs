@@ -63,9 +63,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                     {
                         if (Conversions.ToString(strline[index: 0]) == "#")
                         {
-                            var rtb = RichTextBox_print;
-                            string[] parts = ["(Line ", line_count.ToString(), ") \r\n", strline, "\r\n\tSyntax Error\r\n"];
-                            rtb.AppendText(string.Concat(parts));
+                            RichTextBox_print.AppendText("(Line " + line_count.ToString() + ") \r\n" + strline + "\r\n\tSyntax Error\r\n");
                         }
                         else
                         {
@@ -80,9 +78,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                                 }
 
                                 m_lineResponse += doc.Trim(['\r', '\n']);
-                                var rtb = RichTextBox_print;
-                                string[] parts = ["(Line ", line_count.ToString(), ") \r\n", m_lineResponse, "\r\n"];
-                                rtb.AppendText(string.Concat(parts));
+                                RichTextBox_print.AppendText("(Line " + line_count.ToString() + ") \r\n" + m_lineResponse + "\r\n");
                                 m_lineResponse = "";
                             }
                         }
