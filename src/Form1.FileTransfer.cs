@@ -49,7 +49,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                         break;
                     tbuf = strline.Replace("  ", " ");
                     tbuf = tbuf.Trim();
-                    if (tbuf != "" && Conversions.ToString(tbuf[index: 0]) == "*")
+                    if (tbuf != "" && Conversions.ToString(tbuf[0]) == "*")
                     {
                         tbuf = tbuf.Substring(1);
                         global::VB2010_MPC_Monitor.My.MyProject.Forms.Form2.ListView_label_list.Items.Add(tbuf);
@@ -61,7 +61,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                     strline = strline.Trim(' ');
                     if (strline.Length > 0)
                     {
-                        if (Conversions.ToString(strline[index: 0]) == "#")
+                        if (Conversions.ToString(strline[0]) == "#")
                         {
                             RichTextBox_print.AppendText("(Line " + line_count.ToString() + ") \r\n" + strline + "\r\n\tSyntax Error\r\n");
                         }
