@@ -6,10 +6,10 @@ namespace VB2010_MPC_Monitor;
 public partial class Form1 : global::System.Windows.Forms.Form
 {
     private string m_lineResponse;
-    private string m_pndFilePath;
-    private string m_pndSaveFilePath;
-    private string m_mdfFilePath;
-    private string m_mdfSaveFilePath;
+    private string m_pointFilePath;
+    private string m_pointSaveFilePath;
+    private string m_mbkFilePath;
+    private string m_mbkSaveFilePath;
 
     private void Program_Load()
     {
@@ -340,19 +340,19 @@ public partial class Form1 : global::System.Windows.Forms.Form
         var line_count = 0;
         var prompt = "\n#";
         var tbuf = string.Empty;
-        m_pndFilePath ??= string.Empty;
+        m_pointFilePath ??= string.Empty;
         OpenFileDialog1.Title = "点データ読込";
-        OpenFileDialog1.FileName = m_pndFilePath;
+        OpenFileDialog1.FileName = m_pointFilePath;
         OpenFileDialog1.Filter = "P2K File|*.P2K";
         if (OpenFileDialog1.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
         {
             global::System.Windows.Forms.Application.DoEvents();
-            m_pndFilePath = OpenFileDialog1.FileName;
+            m_pointFilePath = OpenFileDialog1.FileName;
             try
             {
-                using var reader = new global::System.IO.StreamReader(m_pndFilePath, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                using var reader = new global::System.IO.StreamReader(m_pointFilePath, global::System.Text.Encoding.GetEncoding("shift_jis"));
                 RichTextBox_print.Clear();
-                RichTextBox_print.AppendText("/*** Loading... " + global::System.IO.Path.GetFileName(m_pndFilePath) + " ***/\r\n");
+                RichTextBox_print.AppendText("/*** Loading... " + global::System.IO.Path.GetFileName(m_pointFilePath) + " ***/\r\n");
                 global::System.Windows.Forms.Application.DoEvents();
                 BKP_Mode = false;
                 SerialPort1.Write("\u0001");
@@ -414,20 +414,20 @@ public partial class Form1 : global::System.Windows.Forms.Form
         string strbuf;
         var doc_buf = "";
         var rnum = 0;
-        m_pndSaveFilePath ??= string.Empty;
+        m_pointSaveFilePath ??= string.Empty;
         strbuf = "";
         SaveFileDialog1.Title = "点データ保存";
-        SaveFileDialog1.FileName = m_pndSaveFilePath;
+        SaveFileDialog1.FileName = m_pointSaveFilePath;
         SaveFileDialog1.Filter = "P2K File|*.P2K";
         if (SaveFileDialog1.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
         {
             global::System.Windows.Forms.Application.DoEvents();
-            m_pndSaveFilePath = SaveFileDialog1.FileName;
+            m_pointSaveFilePath = SaveFileDialog1.FileName;
             string tbuf;
             try
             {
                 RichTextBox_print.Clear();
-                RichTextBox_print.AppendText("/*** Saving... " + global::System.IO.Path.GetFileName(m_pndSaveFilePath) + " ***/\r\n");
+                RichTextBox_print.AppendText("/*** Saving... " + global::System.IO.Path.GetFileName(m_pointSaveFilePath) + " ***/\r\n");
                 global::System.Windows.Forms.Application.DoEvents();
                 process_abort = false;
                 BKP_Mode = false;
@@ -479,7 +479,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                 {
                     try
                     {
-                        var streamWriter = new global::System.IO.StreamWriter(m_pndSaveFilePath, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                        var streamWriter = new global::System.IO.StreamWriter(m_pointSaveFilePath, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
                         streamWriter.Write(doc_buf);
                         streamWriter.Close();
                     }
@@ -515,19 +515,19 @@ public partial class Form1 : global::System.Windows.Forms.Form
         var line_count = 0;
         var prompt = "\n#";
         var tbuf = string.Empty;
-        m_mdfFilePath ??= string.Empty;
+        m_mbkFilePath ??= string.Empty;
         OpenFileDialog1.Title = "MBKデータ読込";
-        OpenFileDialog1.FileName = m_mdfFilePath;
+        OpenFileDialog1.FileName = m_mbkFilePath;
         OpenFileDialog1.Filter = "MBK File|*.MBK";
         if (OpenFileDialog1.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
         {
             global::System.Windows.Forms.Application.DoEvents();
-            m_mdfFilePath = OpenFileDialog1.FileName;
+            m_mbkFilePath = OpenFileDialog1.FileName;
             try
             {
-                using var reader = new global::System.IO.StreamReader(m_mdfFilePath, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                using var reader = new global::System.IO.StreamReader(m_mbkFilePath, global::System.Text.Encoding.GetEncoding("shift_jis"));
                 RichTextBox_print.Clear();
-                RichTextBox_print.AppendText("/*** Loading... " + global::System.IO.Path.GetFileName(m_mdfFilePath) + " ***/\r\n");
+                RichTextBox_print.AppendText("/*** Loading... " + global::System.IO.Path.GetFileName(m_mbkFilePath) + " ***/\r\n");
                 global::System.Windows.Forms.Application.DoEvents();
                 BKP_Mode = false;
                 SerialPort1.Write("\u0001");
@@ -589,18 +589,18 @@ public partial class Form1 : global::System.Windows.Forms.Form
         var doc_buf = "";
         var rnum = 0;
         string tbuf;
-        m_mdfSaveFilePath ??= string.Empty;
+        m_mbkSaveFilePath ??= string.Empty;
         SaveFileDialog1.Title = "MBKデータ保存";
-        SaveFileDialog1.FileName = m_mdfSaveFilePath;
+        SaveFileDialog1.FileName = m_mbkSaveFilePath;
         SaveFileDialog1.Filter = "MBK File|*.MBK";
         if (SaveFileDialog1.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
         {
             global::System.Windows.Forms.Application.DoEvents();
-            m_mdfSaveFilePath = SaveFileDialog1.FileName;
+            m_mbkSaveFilePath = SaveFileDialog1.FileName;
             try
             {
                 RichTextBox_print.Clear();
-                RichTextBox_print.AppendText("/*** Saving... " + global::System.IO.Path.GetFileName(m_mdfSaveFilePath) + " ***/\r\n");
+                RichTextBox_print.AppendText("/*** Saving... " + global::System.IO.Path.GetFileName(m_mbkSaveFilePath) + " ***/\r\n");
                 global::System.Windows.Forms.Application.DoEvents();
                 process_abort = false;
                 BKP_Mode = false;
@@ -640,7 +640,7 @@ public partial class Form1 : global::System.Windows.Forms.Form
                 {
                     try
                     {
-                        var streamWriter = new global::System.IO.StreamWriter(m_mdfSaveFilePath, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
+                        var streamWriter = new global::System.IO.StreamWriter(m_mbkSaveFilePath, false, global::System.Text.Encoding.GetEncoding("shift_jis"));
                         streamWriter.Write(doc_buf);
                         streamWriter.Close();
                     }
