@@ -374,8 +374,8 @@ public partial class Form1 : global::System.Windows.Forms.Form
                         doc = SerialPort1.ReadTo(prompt);
                         if (doc.Split('\n').Count() > 1)
                         {
-                            var count2 = checked(doc.Split('\n').Count() - 1);
-                            for (var index = 1; index <= count2; index = checked(index + 1))
+                            var last_line = checked(doc.Split('\n').Count() - 1);
+                            for (var index = 1; index <= last_line; index = checked(index + 1))
                                 RichTextBox_print.AppendText(doc.Split('\n')[index]);
                         }
                     }
@@ -549,8 +549,8 @@ public partial class Form1 : global::System.Windows.Forms.Form
                         doc = SerialPort1.ReadTo(prompt);
                         if (doc.Split('\n').Count() > 1)
                         {
-                            var count2 = checked(doc.Split('\n').Count() - 1);
-                            for (var index = 1; index <= count2; index = checked(index + 1))
+                            var last_line = checked(doc.Split('\n').Count() - 1);
+                            for (var index = 1; index <= last_line; index = checked(index + 1))
                                 RichTextBox_print.AppendText(doc.Split('\n')[index]);
                         }
                     }
