@@ -401,8 +401,7 @@ namespace VB2010_MPC_Monitor
 				com_str = temp;
 
 				int i;
-				var maxNum = checked(ComboBox_file_command.Items.Count - 1);
-				for (i = maxNum; i >= 0; i = checked(i + -1))
+				for (i = checked(ComboBox_file_command.Items.Count - 1); i >= 0; i = checked(i + -1))
 				{
 					if (Operators.ConditionalCompareObjectEqual(ComboBox_file_command.Items[i], com_str, false))
 					{
@@ -504,8 +503,7 @@ namespace VB2010_MPC_Monitor
 				{
 					remove_chars = remove_chars + RichTextBox_print.Lines[i].Length + 1;
 				}
-				var refresh_text = RichTextBox_print.Text.Remove(0, remove_chars);
-				RichTextBox_print.Text = refresh_text;
+				RichTextBox_print.Text = RichTextBox_print.Text.Remove(0, remove_chars);
 			}
 		}
 
