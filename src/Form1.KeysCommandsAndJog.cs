@@ -616,7 +616,6 @@ namespace VB2010_MPC_Monitor
 		private void Button_JogXCW_Click(object sender, EventArgs e)
 		{
 			string command_text = "";
-			string message;
 			if (IsEventProcessing)
 			{
 				return; // pgedit中
@@ -638,8 +637,7 @@ namespace VB2010_MPC_Monitor
 			try
 			{
 				command_text = "PR RR(X_A)";
-				message = MPC_Command(command_text);
-				if (Operators.CompareString(message, "0", false) == 0)
+				if (Operators.CompareString(MPC_Command(command_text), "0", false) == 0)
 				{
 					command_text = "ACCEL X_A " + ComboBox_JogFeed.Text;
 					MPC_Command(command_text);
@@ -659,7 +657,6 @@ namespace VB2010_MPC_Monitor
 		private void Button_JogXCCW_Click(object sender, EventArgs e)
 		{
 			string command_text = "";
-			string message;
 			if (IsEventProcessing)
 			{
 				return; // pgedit中
@@ -681,8 +678,7 @@ namespace VB2010_MPC_Monitor
 			try
 			{
 				command_text = "PR RR(X_A)";
-				message = MPC_Command(command_text);
-				if (Operators.CompareString(message, "0", false) == 0)
+				if (Operators.CompareString(MPC_Command(command_text), "0", false) == 0)
 				{
 					command_text = "ACCEL X_A " + ComboBox_JogFeed.Text;
 					MPC_Command(command_text);
@@ -702,7 +698,6 @@ namespace VB2010_MPC_Monitor
 		private void Button_JogYCW_Click(object sender, EventArgs e)
 		{
 			string command_text = "";
-			string message;
 
 			if (IsEventProcessing)
 			{
@@ -725,8 +720,7 @@ namespace VB2010_MPC_Monitor
 			try
 			{
 				command_text = "PR RR(Y_A)";
-				message = MPC_Command(command_text);
-				if (Operators.CompareString(message, "0", false) == 0)
+				if (Operators.CompareString(MPC_Command(command_text), "0", false) == 0)
 				{
 					command_text = "ACCEL Y_A " + ComboBox_JogFeed.Text;
 					MPC_Command(command_text);
@@ -746,7 +740,6 @@ namespace VB2010_MPC_Monitor
 		private void Button_JogYCCW_Click(object sender, EventArgs e)
 		{
 			string command_text = "";
-			string message;
 
 			if (IsEventProcessing)
 			{
@@ -769,8 +762,7 @@ namespace VB2010_MPC_Monitor
 			try
 			{
 				command_text = "PR RR(Y_A)";
-				message = MPC_Command(command_text);
-				if (Operators.CompareString(message, "0", false) == 0)
+				if (Operators.CompareString(MPC_Command(command_text), "0", false) == 0)
 				{
 					command_text = "ACCEL Y_A " + ComboBox_JogFeed.Text;
 					MPC_Command(command_text);
@@ -791,7 +783,6 @@ namespace VB2010_MPC_Monitor
 		private void Button_JogUCw_Click(object sender, EventArgs e)
 		{
 			string command_text = "";
-			string message;
 
 			if (IsEventProcessing)
 			{
@@ -814,8 +805,7 @@ namespace VB2010_MPC_Monitor
 			try
 			{
 				command_text = "PR RR(U_A)";
-				message = MPC_Command(command_text);
-				if (Operators.CompareString(message, "0", false) == 0)
+				if (Operators.CompareString(MPC_Command(command_text), "0", false) == 0)
 				{
 					command_text = "ACCEL U_A " + ComboBox_JogFeed.Text;
 					MPC_Command(command_text);
