@@ -330,20 +330,20 @@ namespace VB2010_MPC_Monitor
 			CheckBox_print.Checked = true;
 			ComboBox_file_command.Focus();
 
-			int point;
+			int comment_pos;
 
 			string com_str = ComboBox_file_command.Text.Trim();
-			string temp = com_str;
+			string entered_command = com_str;
 
-			point = com_str.IndexOf("/*"); // コメント削除
-			if (point >= 0)
+			comment_pos = com_str.IndexOf("/*"); // コメント削除
+			if (comment_pos >= 0)
 			{
-				com_str = com_str.Substring(0, point);
+				com_str = com_str.Substring(0, comment_pos);
 			}
-			point = com_str.IndexOf("'"); // コメント削除 : 追加
-			if (point >= 0)
+			comment_pos = com_str.IndexOf("'"); // コメント削除 : 追加
+			if (comment_pos >= 0)
 			{
-				com_str = com_str.Substring(0, point);
+				com_str = com_str.Substring(0, comment_pos);
 			}
 
 			if (Operators.CompareString(com_str, "", false) == 0)
@@ -398,7 +398,7 @@ namespace VB2010_MPC_Monitor
 					com_str = com_str.Substring(0, checked(com_str.Length - 1));
 				}
 				SerialPort1.Write(com_str + "\r");
-				com_str = temp;
+				com_str = entered_command;
 
 				int i;
 				for (i = checked(ComboBox_file_command.Items.Count - 1); i >= 0; i = checked(i + -1))
