@@ -111,14 +111,14 @@ namespace VB2010_MPC_Monitor
 			if (MessageBox.Show(str, "MPC Monitor", MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
 				vari_check.Checked = false;
-				int num = 0;
+				int row = 0;
 				do
 				{
-					ListView_vari.Items[num].Checked = false;
-					ListView_vari.Items[num].Text = "";
-					num = checked(num + 1);
+					ListView_vari.Items[row].Checked = false;
+					ListView_vari.Items[row].Text = "";
+					row = checked(row + 1);
 				}
-				while (num <= 7);
+				while (row <= 7);
 			}
 		}
 
