@@ -514,17 +514,17 @@ namespace VB2010_MPC_Monitor
 
 		private void Com_Search()
 		{
-			string Caption;
+			string DeviceID;
 			string UserMessage = "";
 			var comport_msg = My.MyProject.Forms.Form3;
 			var Search = new System.Management.ManagementObjectSearcher("Select * from Win32_PnPEntity " +
 			 "Where ClassGuid = '{4D36E978-E325-11CE-BFC1-08002BE10318}' And Name Like '%(COM%)'");
 			var Result = Search.Get();
 
-			Microsoft.Win32.RegistryKey Param1, Param2, Param3, Param4;
+			Microsoft.Win32.RegistryKey LocalMachineKey, EnumKey, DeviceKey, DeviceParametersKey;
 			string PortName;
-			Param1 = Microsoft.Win32.Registry.LocalMachine;
-			Param2 = Param1.OpenSubKey(@"SYSTEM\CurrentControlSet\Enum");
+			LocalMachineKey = Microsoft.Win32.Registry.LocalMachine;
+			EnumKey = LocalMachineKey.OpenSubKey(@"SYSTEM\CurrentControlSet\Enum");
 
 			comport_msg.ListBox1.Items.Clear();
 			comport_msg.TextBox1.Clear();
@@ -533,46 +533,46 @@ namespace VB2010_MPC_Monitor
 			{
 				PortName = "";
 				UserMessage = "";
-				Caption = Conversions.ToString(Device.GetPropertyValue("DeviceID"));
-				var DeviceMsg = Conversions.ToString(Device.GetPropertyValue("Caption"));
+				DeviceID = Conversions.ToString(Device.GetPropertyValue("DeviceID"));
+				var DeviceCaption = Conversions.ToString(Device.GetPropertyValue("Caption"));
 
-				if (Caption.IndexOf("VID_0FE3+PID_6003") >= 0)
+				if (DeviceID.IndexOf("VID_0FE3+PID_6003") >= 0)
 				{
 					UserMessage = "  /* MPC USB Device */";
-					Param3 = Param2.OpenSubKey(Caption);
-					Param4 = Param3.OpenSubKey("Device Parameters");
-					PortName = Conversions.ToString(Operators.ConcatenateObject(Param4.ToString() + "\\PortName: ", Param4.GetValue("PortName")));
+					DeviceKey = EnumKey.OpenSubKey(DeviceID);
+					DeviceParametersKey = DeviceKey.OpenSubKey("Device Parameters");
+					PortName = Conversions.ToString(Operators.ConcatenateObject(DeviceParametersKey.ToString() + "\\PortName: ", DeviceParametersKey.GetValue("PortName")));
 				}
 
-				if (Caption.IndexOf("VID_0FE3+PID_6003+AC") >= 0)
+				if (DeviceID.IndexOf("VID_0FE3+PID_6003+AC") >= 0)
 				{
 					UserMessage = "  /* USB-RS */";
 					// ↑認識しないようだが、念のため。
-					Param3 = Param2.OpenSubKey(Caption);
-					Param4 = Param3.OpenSubKey("Device Parameters");
-					PortName = Conversions.ToString(Operators.ConcatenateObject(Param4.ToString() + "\\PortName: ", Param4.GetValue("PortName")));
+					DeviceKey = EnumKey.OpenSubKey(DeviceID);
+					DeviceParametersKey = DeviceKey.OpenSubKey("Device Parameters");
+					PortName = Conversions.ToString(Operators.ConcatenateObject(DeviceParametersKey.ToString() + "\\PortName: ", DeviceParametersKey.GetValue("PortName")));
 				}
 
-				if (Caption.IndexOf("VID_0403+PID_6001+AC") >= 0)
+				if (DeviceID.IndexOf("VID_0403+PID_6001+AC") >= 0)
 				{
 					UserMessage = "  /* USB-RS */";
-					Param3 = Param2.OpenSubKey(Caption);
-					Param4 = Param3.OpenSubKey("Device Parameters");
-					PortName = Conversions.ToString(Operators.ConcatenateObject(Param4.ToString() + "\\PortName: ", Param4.GetValue("PortName")));
+					DeviceKey = EnumKey.OpenSubKey(DeviceID);
+					DeviceParametersKey = DeviceKey.OpenSubKey("Device Parameters");
+					PortName = Conversions.ToString(Operators.ConcatenateObject(DeviceParametersKey.ToString() + "\\PortName: ", DeviceParametersKey.GetValue("PortName")));
 				}
 
-				if (Caption.IndexOf("VID_0FE3+PID_6003+MP") >= 0)
+				if (DeviceID.IndexOf("VID_0FE3+PID_6003+MP") >= 0)
 				{
 					UserMessage = "  /* MPC-2200USB */";
-					Param3 = Param2.OpenSubKey(Caption);
-					Param4 = Param3.OpenSubKey("Device Parameters");
-					PortName = Conversions.ToString(Operators.ConcatenateObject(Param4.ToString() + "\\PortName: ", Param4.GetValue("PortName")));
+					DeviceKey = EnumKey.OpenSubKey(DeviceID);
+					DeviceParametersKey = DeviceKey.OpenSubKey("Device Parameters");
+					PortName = Conversions.ToString(Operators.ConcatenateObject(DeviceParametersKey.ToString() + "\\PortName: ", DeviceParametersKey.GetValue("PortName")));
 				}
 
-				comport_msg.ListBox1.Items.Add(DeviceMsg + UserMessage);
+				comport_msg.ListBox1.Items.Add(DeviceCaption + UserMessage);
 
-				comport_msg.TextBox1.AppendText("Caption:  " + DeviceMsg + "\r\n");
-				comport_msg.TextBox1.AppendText("DeviceID: " + Caption + "\r\n");
+				comport_msg.TextBox1.AppendText("Caption:  " + DeviceCaption + "\r\n");
+				comport_msg.TextBox1.AppendText("DeviceID: " + DeviceID + "\r\n");
 				if (Operators.CompareString(PortName, "", false) != 0)
 				{
 					comport_msg.TextBox1.AppendText(PortName + "\r\n");
