@@ -401,7 +401,7 @@ namespace VB2010_MPC_Monitor
 				com_str = entered_command;
 
 				int i;
-				for (i = checked(ComboBox_file_command.Items.Count - 1); i >= 0; i = checked(i + -1))
+				for (i = checked(ComboBox_file_command.Items.Count - 1); i >= 0; i = checked(i - 1))
 				{
 					if (Operators.ConditionalCompareObjectEqual(ComboBox_file_command.Items[i], com_str, false))
 					{
@@ -413,7 +413,7 @@ namespace VB2010_MPC_Monitor
 				while (i >= 1)
 				{
 					ComboBox_file_command.Items[i] = RuntimeHelpers.GetObjectValue(ComboBox_file_command.Items[checked(i - 1)]);
-					i = checked(i + -1);
+					i = checked(i - 1);
 				}
 				ComboBox_file_command.Items[0] = com_str;
 				ComboBox_file_command.Text = com_str;
