@@ -439,11 +439,10 @@ namespace VB2010_MPC_Monitor
         {
             // The label list is filled by the main form, not by this dialog, so rereading goes
             // through the shared default Form1 instance.
-            var Form1 = VB2010_MPC_Monitor.My.MyProject.Forms.Form1;
 
             // Runs while this dialog stays open; Form1 is expected to refill ListView_label_list,
             // which re-sorts ascending because Sorting is set.
-            Form1.get_label_from_file();
+            VB2010_MPC_Monitor.My.MyProject.Forms.Form1.get_label_from_file();
             // Clicking the button took focus away from the list; give it back so the user can pick
             // a label right after rereading.
             ListView_label_list.Focus();
