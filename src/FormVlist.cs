@@ -102,24 +102,20 @@ namespace VB2010_MPC_Monitor
         /// </summary>
         private void OK_Button_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.ListViewItem listv;
             // indexを取得
             if (ListView_Constants.SelectedItems.Count > 0)
             {
-                listv = ListView_Constants.SelectedItems[0];
-                ListView_Constants_idx = listv.Index;
+                ListView_Constants_idx = ListView_Constants.SelectedItems[0].Index;
                 ListView_Constants_topidx = ListView_Constants.TopItem.Index;
             }
             if (ListView_Valiables.SelectedItems.Count > 0)
             {
-                listv = ListView_Valiables.SelectedItems[0];
-                ListView_Valiables_idx = listv.Index;
+                ListView_Valiables_idx = ListView_Valiables.SelectedItems[0].Index;
                 ListView_Valiables_topidx = ListView_Valiables.TopItem.Index;
             }
             if (ListView_Array.SelectedItems.Count > 0)
             {
-                listv = ListView_Array.SelectedItems[0];
-                ListView_Array_idx = listv.Index;
+                ListView_Array_idx = ListView_Array.SelectedItems[0].Index;
                 ListView_Array_topidx = ListView_Array.TopItem.Index;
             }
 
@@ -347,8 +343,7 @@ namespace VB2010_MPC_Monitor
                 buf = conststr.Split('\n');
                 for (ii = 0; ii <= buf.Count() - 1; ii++)
                 {
-                    string a_buf = buf[ii];
-                    buf_s = a_buf.Split(' ');
+                    buf_s = buf[ii].Split(' ');
                     // The last space-separated token on each line is never added, because the loop
                     // stops at Count - 2. A token holding ":" is also skipped as a label rather
                     // than a name.
@@ -372,8 +367,7 @@ namespace VB2010_MPC_Monitor
                 buf = varistr.Split('\n');
                 for (ii = 0; ii <= buf.Count() - 1; ii++)
                 {
-                    string ab_buf = buf[ii];
-                    buf_s = ab_buf.Split(' ');
+                    buf_s = buf[ii].Split(' ');
                     for (aaa = 0; aaa <= buf_s.Count() - 2; aaa++)
                     {
                         defstr = buf_s[aaa].Trim();
@@ -392,8 +386,7 @@ namespace VB2010_MPC_Monitor
                 buf = ans.Split('\n');
                 for (ii = 0; ii <= buf.Count() - 1; ii++)
                 {
-                    string ac_buf = buf[ii];
-                    buf_s = ac_buf.Split(' ');
+                    buf_s = buf[ii].Split(' ');
                     for (aaa = 0; aaa <= buf_s.Count() - 2; aaa++)
                     {
                         defstr = buf_s[aaa].Trim();
@@ -482,8 +475,7 @@ namespace VB2010_MPC_Monitor
             {
                 return;
             }
-            System.Windows.Forms.ListViewItem item = listview.SelectedItems[0];
-            System.Windows.Forms.Clipboard.SetText(item.Text);
+            System.Windows.Forms.Clipboard.SetText(listview.SelectedItems[0].Text);
         }
 
         private void AddWatchToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -560,7 +552,6 @@ namespace VB2010_MPC_Monitor
             string anss = "\r\n";
             string anss2 = "";
             int pos;
-            string LENans;
             int ii;
             string hstr;
             try
@@ -640,8 +631,7 @@ namespace VB2010_MPC_Monitor
                         }
                     }
                     // 文字列長取得
-                    LENans = "PRINT LEN(" + vstr + ")";
-                    ndstr = MyProject.Forms.Form1.MPC_Command(LENans);
+                    ndstr = MyProject.Forms.Form1.MPC_Command("PRINT LEN(" + vstr + ")");
                     // The reply text from command_ans is what the dialog shows, not the return
                     // value of MPC_Command.
                     ndstr = MyProject.Forms.Form1.command_ans;
