@@ -598,8 +598,7 @@ namespace VB2010_MPC_Monitor
                     // "\r\n". If none is found, pos is -1 and the slice starts at index 2.
                     ans_nolf = ans_nolf.Substring(pos + 3);
                     // 制御文字等は16進数表記に置き換える
-                    var loopTo = ans_nolf.Length - 1;
-                    for (ii = 0; ii <= loopTo; ii++)
+                    for (ii = 0; ii <= ans_nolf.Length - 1; ii++)
                     {
                         // Single-byte Shift_JIS characters with code 27 or lower, or 123 or
                         // higher, are written as {XX}, so control characters and these codes show
@@ -614,8 +613,7 @@ namespace VB2010_MPC_Monitor
                         }
                     }
                     // 文字コードを16進数表記してみる
-                    var loopTo1 = ans_nolf.Length - 1;
-                    for (ii = 0; ii <= loopTo1; ii++)
+                    for (ii = 0; ii <= ans_nolf.Length - 1; ii++)
                     {
                         // Each character is also dumped in hex. Strings.Asc gives a double-byte
                         // value for non-ASCII characters, so the format can be longer than two
