@@ -242,7 +242,6 @@ namespace VB2010_MPC_Monitor
             else
             {
                 System.Windows.Forms.SortOrder savesort;
-                savesort = new System.Windows.Forms.SortOrder();
                 savesort = ListView_Constants.Sorting;
                 // Setting Sorting to None and back to the saved order makes the list re-sort its
                 // items again.
@@ -292,7 +291,6 @@ namespace VB2010_MPC_Monitor
             string arraystr_h = "Array list";
             int ii;
             string[] buf, buf_s;
-            System.Collections.Generic.List<string> lbuf = new System.Collections.Generic.List<string>();
             cmd = "VLIST";
             // The panel is hidden and DoEvents lets the "Reading VLIST" label behind it paint
             // before the blocking serial call.
