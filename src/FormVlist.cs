@@ -287,7 +287,7 @@ namespace VB2010_MPC_Monitor
             int pos;
             string defstr = "", ans, conststr, varistr;
             int aaa;
-            string conststr_h = "Constants list", varistr_s = "Valiables list";
+            string conststr_h = "Constants list", varistr_h = "Valiables list";
             string arraystr_h = "Array list";
             int ii;
             string[] buf, buf_s;
@@ -297,10 +297,10 @@ namespace VB2010_MPC_Monitor
             Panel1.Visible = false;
             System.Windows.Forms.Application.DoEvents();
             // Timeoutを10S
-            int tr;
+            int savetimeout;
             // The old timeout is saved before the try so that finally can restore it even when the
             // read throws.
-            tr = MyProject.Forms.Form1.SerialPort1.ReadTimeout;
+            savetimeout = MyProject.Forms.Form1.SerialPort1.ReadTimeout;
             try
             {
                 // The whole list can take a while to arrive, so the port waits up to 10000 ms (10
@@ -313,11 +313,11 @@ namespace VB2010_MPC_Monitor
                 if (MyProject.Forms.Form1.command_ans.IndexOf("■") >= 0)
                 {
                     conststr_h = "■定数リスト";
-                    varistr_s = "■変数リスト";
+                    varistr_h = "■変数リスト";
                     arraystr_h = "■配列リスト";
                 }
                 aaa = MyProject.Forms.Form1.command_ans.IndexOf(conststr_h);
-                int siwake = MyProject.Forms.Form1.command_ans.IndexOf(varistr_s);
+                int siwake = MyProject.Forms.Form1.command_ans.IndexOf(varistr_h);
                 int arrayidx = MyProject.Forms.Form1.command_ans.IndexOf(arraystr_h);
                 // Each header is skipped plus two more characters, the line break after it; with
                 // "Constants list" at index 10, the constants text starts at 10 + 14 + 2 = 26. If
@@ -327,7 +327,7 @@ namespace VB2010_MPC_Monitor
                 // 定数リスト取得
                 conststr = MyProject.Forms.Form1.command_ans.Substring(pos, siwake - pos);
                 // 変数リスト取得
-                pos = siwake + varistr_s.Length + 2;
+                pos = siwake + varistr_h.Length + 2;
                 varistr = MyProject.Forms.Form1.command_ans.Substring(pos, arrayidx - pos);
                 // 配列リスト取得
                 pos = arrayidx + arraystr_h.Length + 2;
@@ -407,7 +407,7 @@ namespace VB2010_MPC_Monitor
             }
             finally
             {
-                MyProject.Forms.Form1.SerialPort1.ReadTimeout = tr;
+                MyProject.Forms.Form1.SerialPort1.ReadTimeout = savetimeout;
                 Panel1.Visible = true;
                 ListView_Valiables.Focus();
             }
