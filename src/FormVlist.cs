@@ -547,8 +547,8 @@ namespace VB2010_MPC_Monitor
             string vstr;
             string ndstr;
             string ans_nolf;
-            string anss = "\r\n";
-            string anss2 = "";
+            string ans_hex = "\r\n";
+            string ans_esc = "";
             int pos;
             int ii;
             string hstr;
@@ -603,11 +603,11 @@ namespace VB2010_MPC_Monitor
                         // up in the dialog. For example, ESC (27) becomes "{1B}".
                         if (Encoding.GetEncoding("Shift_JIS").GetByteCount(Conversions.ToString(ans_nolf[ii])) == 1 & (Strings.Asc(ans_nolf[ii]) <= 27 | Strings.Asc(ans_nolf[ii]) >= 123))
                         {
-                            anss2 = anss2 + "{" + string.Format("{0:X2}", Strings.Asc(ans_nolf[ii])) + "}";
+                            ans_esc = ans_esc + "{" + string.Format("{0:X2}", Strings.Asc(ans_nolf[ii])) + "}";
                         }
                         else
                         {
-                            anss2 = anss2 + Conversions.ToString(ans_nolf[ii]);
+                            ans_esc = ans_esc + Conversions.ToString(ans_nolf[ii]);
                         }
                     }
                     // 文字コードを16進数表記してみる
@@ -619,11 +619,11 @@ namespace VB2010_MPC_Monitor
                         hstr = string.Format("{0:X2}", Strings.Asc(ans_nolf[ii]));
                         if (hstr.Length == 2)
                         {
-                            anss = anss + "{" + hstr + "}";
+                            ans_hex = ans_hex + "{" + hstr + "}";
                         }
                         else
                         {
-                            anss = anss + "{" + hstr.Substring(4) + "}";
+                            ans_hex = ans_hex + "{" + hstr.Substring(4) + "}";
                         }
                     }
                     // 文字列長取得
@@ -631,7 +631,7 @@ namespace VB2010_MPC_Monitor
                     // The reply text from command_ans is what the dialog shows, not the return
                     // value of MPC_Command.
                     ndstr = MyProject.Forms.Form1.command_ans;
-                    MyProject.Forms.Dialog_Vlist.TextBox1.Text = strin + "\r\n" + anss2 + "\r\n" + anss + "\r\n\r\n" + ndstr;
+                    MyProject.Forms.Dialog_Vlist.TextBox1.Text = strin + "\r\n" + ans_esc + "\r\n" + ans_hex + "\r\n\r\n" + ndstr;
                     MyProject.Forms.Dialog_Vlist.TextBox1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
                     MyProject.Forms.Dialog_Vlist.TextBox1.Height = (int)Math.Round(150F * MyProject.Forms.Form1.sizef.Height);
                     MyProject.Forms.Dialog_Vlist.Width = (int)Math.Round(760F * MyProject.Forms.Form1.sizef.Width);
