@@ -425,13 +425,13 @@ namespace VB2010_MPC_Monitor
             {
                 // コンテキストメニューを表示
                 listview = ((System.Windows.Forms.ListView)(sender));
-                System.Drawing.Point hittest = System.Windows.Forms.Cursor.Position;
+                System.Drawing.Point cursor_pos = System.Windows.Forms.Cursor.Position;
 
                 // Add Watch is offered only for variables. The constants and arrays handlers hide
                 // it from the shared menu.
                 AddWatchToolStripMenuItem.Visible = true;
 
-                ContextMenuStrip_Valiables.Show(hittest);
+                ContextMenuStrip_Valiables.Show(cursor_pos);
             }
         }
 
@@ -442,11 +442,11 @@ namespace VB2010_MPC_Monitor
             {
                 // コンテキストメニューを表示
                 listview = ((System.Windows.Forms.ListView)(sender));
-                System.Drawing.Point hittest = System.Windows.Forms.Cursor.Position;
+                System.Drawing.Point cursor_pos = System.Windows.Forms.Cursor.Position;
 
                 AddWatchToolStripMenuItem.Visible = false;
 
-                ContextMenuStrip_Valiables.Show(hittest);
+                ContextMenuStrip_Valiables.Show(cursor_pos);
             }
         }
 
@@ -457,11 +457,11 @@ namespace VB2010_MPC_Monitor
             {
                 // コンテキストメニューを表示
                 listview = ((System.Windows.Forms.ListView)(sender));
-                System.Drawing.Point hittest = System.Windows.Forms.Cursor.Position;
+                System.Drawing.Point cursor_pos = System.Windows.Forms.Cursor.Position;
 
                 AddWatchToolStripMenuItem.Visible = false;
 
-                ContextMenuStrip_Valiables.Show(hittest);
+                ContextMenuStrip_Valiables.Show(cursor_pos);
             }
         }
 
