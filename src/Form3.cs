@@ -206,21 +206,21 @@ namespace VB2010_MPC_Monitor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler evValue = new EventHandler(ListBox1_SelectedIndexChanged);
-                KeyEventHandler evValue1 = new KeyEventHandler(ListBox1_KeyDown);
-                EventHandler evValue2 = new EventHandler(ListBox1_DoubleClick);
+                EventHandler selectedIndexChangedHandler = new EventHandler(ListBox1_SelectedIndexChanged);
+                KeyEventHandler keyDownHandler = new KeyEventHandler(ListBox1_KeyDown);
+                EventHandler doubleClickHandler = new EventHandler(ListBox1_DoubleClick);
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.SelectedIndexChanged -= evValue;
-                    _ListBox1.KeyDown -= evValue1;
-                    _ListBox1.DoubleClick -= evValue2;
+                    _ListBox1.SelectedIndexChanged -= selectedIndexChangedHandler;
+                    _ListBox1.KeyDown -= keyDownHandler;
+                    _ListBox1.DoubleClick -= doubleClickHandler;
                 }
                 _ListBox1 = value;
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.SelectedIndexChanged += evValue;
-                    _ListBox1.KeyDown += evValue1;
-                    _ListBox1.DoubleClick += evValue2;
+                    _ListBox1.SelectedIndexChanged += selectedIndexChangedHandler;
+                    _ListBox1.KeyDown += keyDownHandler;
+                    _ListBox1.DoubleClick += doubleClickHandler;
                 }
             }
         }
