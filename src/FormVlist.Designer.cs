@@ -320,24 +320,24 @@ namespace VB2010_MPC_Monitor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MouseEventHandler eventHandler = ListView_Constants_MouseClick;
-                MouseEventHandler eventHandler1 = ListView_Constants_MouseDoubleClick;
-                ColumnWidthChangingEventHandler eventHandler2 = ListView_Constants_ColumnWidthChanging;
-                ColumnClickEventHandler eventHandler3 = ListView_Constants_ColumnClick;
+                MouseEventHandler mouseClickHandler = ListView_Constants_MouseClick;
+                MouseEventHandler mouseDoubleClickHandler = ListView_Constants_MouseDoubleClick;
+                ColumnWidthChangingEventHandler columnWidthChangingHandler = ListView_Constants_ColumnWidthChanging;
+                ColumnClickEventHandler columnClickHandler = ListView_Constants_ColumnClick;
                 if (withEventsField_ListView_Constants != null)
                 {
-                    withEventsField_ListView_Constants.MouseClick -= eventHandler;
-                    withEventsField_ListView_Constants.MouseDoubleClick -= eventHandler1;
-                    withEventsField_ListView_Constants.ColumnWidthChanging -= eventHandler2;
-                    withEventsField_ListView_Constants.ColumnClick -= eventHandler3;
+                    withEventsField_ListView_Constants.MouseClick -= mouseClickHandler;
+                    withEventsField_ListView_Constants.MouseDoubleClick -= mouseDoubleClickHandler;
+                    withEventsField_ListView_Constants.ColumnWidthChanging -= columnWidthChangingHandler;
+                    withEventsField_ListView_Constants.ColumnClick -= columnClickHandler;
                 }
                 withEventsField_ListView_Constants = value;
                 if (withEventsField_ListView_Constants != null)
                 {
-                    withEventsField_ListView_Constants.MouseClick += eventHandler;
-                    withEventsField_ListView_Constants.MouseDoubleClick += eventHandler1;
-                    withEventsField_ListView_Constants.ColumnWidthChanging += eventHandler2;
-                    withEventsField_ListView_Constants.ColumnClick += eventHandler3;
+                    withEventsField_ListView_Constants.MouseClick += mouseClickHandler;
+                    withEventsField_ListView_Constants.MouseDoubleClick += mouseDoubleClickHandler;
+                    withEventsField_ListView_Constants.ColumnWidthChanging += columnWidthChangingHandler;
+                    withEventsField_ListView_Constants.ColumnClick += columnClickHandler;
                 }
             }
         }
@@ -374,24 +374,24 @@ namespace VB2010_MPC_Monitor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MouseEventHandler eventHandler = ListView_Valiables_MouseDoubleClick;
-                MouseEventHandler eventHandler1 = ListView_Valiables_MouseClick;
-                ColumnWidthChangingEventHandler eventHandler2 = ListView_Valiables_ColumnWidthChanging;
-                ColumnClickEventHandler eventHandler3 = ListView_Valiables_ColumnClick;
+                MouseEventHandler mouseDoubleClickHandler = ListView_Valiables_MouseDoubleClick;
+                MouseEventHandler mouseClickHandler = ListView_Valiables_MouseClick;
+                ColumnWidthChangingEventHandler columnWidthChangingHandler = ListView_Valiables_ColumnWidthChanging;
+                ColumnClickEventHandler columnClickHandler = ListView_Valiables_ColumnClick;
                 if (withEventsField_ListView_Valiables != null)
                 {
-                    withEventsField_ListView_Valiables.MouseDoubleClick -= eventHandler;
-                    withEventsField_ListView_Valiables.MouseClick -= eventHandler1;
-                    withEventsField_ListView_Valiables.ColumnWidthChanging -= eventHandler2;
-                    withEventsField_ListView_Valiables.ColumnClick -= eventHandler3;
+                    withEventsField_ListView_Valiables.MouseDoubleClick -= mouseDoubleClickHandler;
+                    withEventsField_ListView_Valiables.MouseClick -= mouseClickHandler;
+                    withEventsField_ListView_Valiables.ColumnWidthChanging -= columnWidthChangingHandler;
+                    withEventsField_ListView_Valiables.ColumnClick -= columnClickHandler;
                 }
                 withEventsField_ListView_Valiables = value;
                 if (withEventsField_ListView_Valiables != null)
                 {
-                    withEventsField_ListView_Valiables.MouseDoubleClick += eventHandler;
-                    withEventsField_ListView_Valiables.MouseClick += eventHandler1;
-                    withEventsField_ListView_Valiables.ColumnWidthChanging += eventHandler2;
-                    withEventsField_ListView_Valiables.ColumnClick += eventHandler3;
+                    withEventsField_ListView_Valiables.MouseDoubleClick += mouseDoubleClickHandler;
+                    withEventsField_ListView_Valiables.MouseClick += mouseClickHandler;
+                    withEventsField_ListView_Valiables.ColumnWidthChanging += columnWidthChangingHandler;
+                    withEventsField_ListView_Valiables.ColumnClick += columnClickHandler;
                 }
             }
         }
@@ -440,21 +440,21 @@ namespace VB2010_MPC_Monitor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MouseEventHandler eventHandler = ListView_Array_MouseClick;
-                ColumnWidthChangingEventHandler eventHandler1 = ListView_Array_ColumnWidthChanging;
-                ColumnClickEventHandler eventHandler2 = ListView_Array_ColumnClick;
+                MouseEventHandler mouseClickHandler = ListView_Array_MouseClick;
+                ColumnWidthChangingEventHandler columnWidthChangingHandler = ListView_Array_ColumnWidthChanging;
+                ColumnClickEventHandler columnClickHandler = ListView_Array_ColumnClick;
                 if (withEventsField_ListView_Array != null)
                 {
-                    withEventsField_ListView_Array.MouseClick -= eventHandler;
-                    withEventsField_ListView_Array.ColumnWidthChanging -= eventHandler1;
-                    withEventsField_ListView_Array.ColumnClick -= eventHandler2;
+                    withEventsField_ListView_Array.MouseClick -= mouseClickHandler;
+                    withEventsField_ListView_Array.ColumnWidthChanging -= columnWidthChangingHandler;
+                    withEventsField_ListView_Array.ColumnClick -= columnClickHandler;
                 }
                 withEventsField_ListView_Array = value;
                 if (withEventsField_ListView_Array != null)
                 {
-                    withEventsField_ListView_Array.MouseClick += eventHandler;
-                    withEventsField_ListView_Array.ColumnWidthChanging += eventHandler1;
-                    withEventsField_ListView_Array.ColumnClick += eventHandler2;
+                    withEventsField_ListView_Array.MouseClick += mouseClickHandler;
+                    withEventsField_ListView_Array.ColumnWidthChanging += columnWidthChangingHandler;
+                    withEventsField_ListView_Array.ColumnClick += columnClickHandler;
                 }
             }
         }
