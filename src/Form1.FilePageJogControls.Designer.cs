@@ -19,14 +19,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.RadioButton_cuop_bit_Click);
-				bool flag = this._RadioButton_cuop_bit != null;
-				if (flag)
+				if (this._RadioButton_cuop_bit != null)
 				{
 					this._RadioButton_cuop_bit.Click -= value2;
 				}
 				this._RadioButton_cuop_bit = value;
-				flag = (this._RadioButton_cuop_bit != null);
-				if (flag)
+				if (this._RadioButton_cuop_bit != null)
 				{
 					this._RadioButton_cuop_bit.Click += value2;
 				}
@@ -44,14 +42,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.RadioButton_cuip_bit_Click);
-				bool flag = this._RadioButton_cuip_bank != null;
-				if (flag)
+				if (this._RadioButton_cuip_bank != null)
 				{
 					this._RadioButton_cuip_bank.Click -= value2;
 				}
 				this._RadioButton_cuip_bank = value;
-				flag = (this._RadioButton_cuip_bank != null);
-				if (flag)
+				if (this._RadioButton_cuip_bank != null)
 				{
 					this._RadioButton_cuip_bank.Click += value2;
 				}
@@ -69,14 +65,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.RadioButton_cuip_bit_Click);
-				bool flag = this._RadioButton_cuip_bit != null;
-				if (flag)
+				if (this._RadioButton_cuip_bit != null)
 				{
 					this._RadioButton_cuip_bit.Click -= value2;
 				}
 				this._RadioButton_cuip_bit = value;
-				flag = (this._RadioButton_cuip_bit != null);
-				if (flag)
+				if (this._RadioButton_cuip_bit != null)
 				{
 					this._RadioButton_cuip_bit.Click += value2;
 				}
@@ -136,14 +130,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_file_list_Click);
-				bool flag = this._Button_file_list != null;
-				if (flag)
+				if (this._Button_file_list != null)
 				{
 					this._Button_file_list.Click -= value2;
 				}
 				this._Button_file_list = value;
-				flag = (this._Button_file_list != null);
-				if (flag)
+				if (this._Button_file_list != null)
 				{
 					this._Button_file_list.Click += value2;
 				}
@@ -164,8 +156,7 @@ namespace VB2010_MPC_Monitor
 				EventHandler value3 = new EventHandler(this.ComboBox_file_beginstep_Enter);
 				EventHandler value4 = new EventHandler(this.ComboBox_file_beginstep_SelectedIndexChanged);
 				KeyEventHandler value5 = new KeyEventHandler(this.ComboBox_file_beginstep_KeyDown);
-				bool flag = this._ComboBox_file_beginstep != null;
-				if (flag)
+				if (this._ComboBox_file_beginstep != null)
 				{
 					this._ComboBox_file_beginstep.Leave -= value2;
 					this._ComboBox_file_beginstep.Enter -= value3;
@@ -173,8 +164,7 @@ namespace VB2010_MPC_Monitor
 					this._ComboBox_file_beginstep.KeyDown -= value5;
 				}
 				this._ComboBox_file_beginstep = value;
-				flag = (this._ComboBox_file_beginstep != null);
-				if (flag)
+				if (this._ComboBox_file_beginstep != null)
 				{
 					this._ComboBox_file_beginstep.Leave += value2;
 					this._ComboBox_file_beginstep.Enter += value3;
@@ -196,15 +186,13 @@ namespace VB2010_MPC_Monitor
 			{
 				PreviewKeyDownEventHandler value2 = new PreviewKeyDownEventHandler(this.Button_file_next_PreviewKeyDown);
 				EventHandler value3 = new EventHandler(this.Button_file_next_Click);
-				bool flag = this._Button_file_next != null;
-				if (flag)
+				if (this._Button_file_next != null)
 				{
 					this._Button_file_next.PreviewKeyDown -= value2;
 					this._Button_file_next.Click -= value3;
 				}
 				this._Button_file_next = value;
-				flag = (this._Button_file_next != null);
-				if (flag)
+				if (this._Button_file_next != null)
 				{
 					this._Button_file_next.PreviewKeyDown += value2;
 					this._Button_file_next.Click += value3;
@@ -223,14 +211,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_file_edit_Click);
-				bool flag = this._Button_file_edit != null;
-				if (flag)
+				if (this._Button_file_edit != null)
 				{
 					this._Button_file_edit.Click -= value2;
 				}
 				this._Button_file_edit = value;
-				flag = (this._Button_file_edit != null);
-				if (flag)
+				if (this._Button_file_edit != null)
 				{
 					this._Button_file_edit.Click += value2;
 				}
@@ -248,14 +234,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_file_enter_Click);
-				bool flag = this._Button_file_enter != null;
-				if (flag)
+				if (this._Button_file_enter != null)
 				{
 					this._Button_file_enter.Click -= value2;
 				}
 				this._Button_file_enter = value;
-				flag = (this._Button_file_enter != null);
-				if (flag)
+				if (this._Button_file_enter != null)
 				{
 					this._Button_file_enter.Click += value2;
 				}
@@ -274,15 +258,13 @@ namespace VB2010_MPC_Monitor
 			{
 				EventHandler value2 = new EventHandler(this.RichTextBox_list_HScroll);
 				EventHandler value3 = new EventHandler(this.RichTextBox_list_VScroll);
-				bool flag = this._RichTextBox_list != null;
-				if (flag)
+				if (this._RichTextBox_list != null)
 				{
 					this._RichTextBox_list.HScroll -= value2;
 					this._RichTextBox_list.VScroll -= value3;
 				}
 				this._RichTextBox_list = value;
-				flag = (this._RichTextBox_list != null);
-				if (flag)
+				if (this._RichTextBox_list != null)
 				{
 					this._RichTextBox_list.HScroll += value2;
 					this._RichTextBox_list.VScroll += value3;
@@ -301,14 +283,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.MPCED2KToolStripMenuItem_Click);
-				bool flag = this._MPCED2KToolStripMenuItem != null;
-				if (flag)
+				if (this._MPCED2KToolStripMenuItem != null)
 				{
 					this._MPCED2KToolStripMenuItem.Click -= value2;
 				}
 				this._MPCED2KToolStripMenuItem = value;
-				flag = (this._MPCED2KToolStripMenuItem != null);
-				if (flag)
+				if (this._MPCED2KToolStripMenuItem != null)
 				{
 					this._MPCED2KToolStripMenuItem.Click += value2;
 				}
@@ -326,14 +306,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_file_label_Click);
-				bool flag = this._Button_file_label != null;
-				if (flag)
+				if (this._Button_file_label != null)
 				{
 					this._Button_file_label.Click -= value2;
 				}
 				this._Button_file_label = value;
-				flag = (this._Button_file_label != null);
-				if (flag)
+				if (this._Button_file_label != null)
 				{
 					this._Button_file_label.Click += value2;
 				}
@@ -351,14 +329,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_task_LabelList_Click);
-				bool flag = this._Button_task_LabelList != null;
-				if (flag)
+				if (this._Button_task_LabelList != null)
 				{
 					this._Button_task_LabelList.Click -= value2;
 				}
 				this._Button_task_LabelList = value;
-				flag = (this._Button_task_LabelList != null);
-				if (flag)
+				if (this._Button_task_LabelList != null)
 				{
 					this._Button_task_LabelList.Click += value2;
 				}
@@ -376,14 +352,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_prg_edit_Click);
-				bool flag = this._Button_prg_edit != null;
-				if (flag)
+				if (this._Button_prg_edit != null)
 				{
 					this._Button_prg_edit.Click -= value2;
 				}
 				this._Button_prg_edit = value;
-				flag = (this._Button_prg_edit != null);
-				if (flag)
+				if (this._Button_prg_edit != null)
 				{
 					this._Button_prg_edit.Click += value2;
 				}
@@ -415,14 +389,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_PrintMon_Click);
-				bool flag = this._Button_PrintMon != null;
-				if (flag)
+				if (this._Button_PrintMon != null)
 				{
 					this._Button_PrintMon.Click -= value2;
 				}
 				this._Button_PrintMon = value;
-				flag = (this._Button_PrintMon != null);
-				if (flag)
+				if (this._Button_PrintMon != null)
 				{
 					this._Button_PrintMon.Click += value2;
 				}
@@ -496,14 +468,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_Vari_ListClear_Click);
-				bool flag = this._Button_Vari_ListClear != null;
-				if (flag)
+				if (this._Button_Vari_ListClear != null)
 				{
 					this._Button_Vari_ListClear.Click -= value2;
 				}
 				this._Button_Vari_ListClear = value;
-				flag = (this._Button_Vari_ListClear != null);
-				if (flag)
+				if (this._Button_Vari_ListClear != null)
 				{
 					this._Button_Vari_ListClear.Click += value2;
 				}
@@ -525,8 +495,7 @@ namespace VB2010_MPC_Monitor
 				EventHandler value4 = new EventHandler(this.ComboBox_file_edit_Leave);
 				EventHandler value5 = new EventHandler(this.ComboBox_file_edit_Enter);
 				KeyEventHandler value6 = new KeyEventHandler(this.ComboBox_file_edit_KeyDown);
-				bool flag = this._ComboBox_file_edit != null;
-				if (flag)
+				if (this._ComboBox_file_edit != null)
 				{
 					this._ComboBox_file_edit.KeyPress -= value2;
 					this._ComboBox_file_edit.TextChanged -= value3;
@@ -535,8 +504,7 @@ namespace VB2010_MPC_Monitor
 					this._ComboBox_file_edit.KeyDown -= value6;
 				}
 				this._ComboBox_file_edit = value;
-				flag = (this._ComboBox_file_edit != null);
-				if (flag)
+				if (this._ComboBox_file_edit != null)
 				{
 					this._ComboBox_file_edit.KeyPress += value2;
 					this._ComboBox_file_edit.TextChanged += value3;
@@ -558,14 +526,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				ScrollEventHandler value2 = new ScrollEventHandler(this.VScrollBar_pnt_Scroll);
-				bool flag = this._VScrollBar_pnt != null;
-				if (flag)
+				if (this._VScrollBar_pnt != null)
 				{
 					this._VScrollBar_pnt.Scroll -= value2;
 				}
 				this._VScrollBar_pnt = value;
-				flag = (this._VScrollBar_pnt != null);
-				if (flag)
+				if (this._VScrollBar_pnt != null)
 				{
 					this._VScrollBar_pnt.Scroll += value2;
 				}
@@ -583,14 +549,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				ScrollEventHandler value2 = new ScrollEventHandler(this.VScrollBar_task_Scroll);
-				bool flag = this._VScrollBar_task != null;
-				if (flag)
+				if (this._VScrollBar_task != null)
 				{
 					this._VScrollBar_task.Scroll -= value2;
 				}
 				this._VScrollBar_task = value;
-				flag = (this._VScrollBar_task != null);
-				if (flag)
+				if (this._VScrollBar_task != null)
 				{
 					this._VScrollBar_task.Scroll += value2;
 				}
@@ -608,14 +572,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_cmd_TextClear_Click);
-				bool flag = this._Button_cmd_TextClear != null;
-				if (flag)
+				if (this._Button_cmd_TextClear != null)
 				{
 					this._Button_cmd_TextClear.Click -= value2;
 				}
 				this._Button_cmd_TextClear = value;
-				flag = (this._Button_cmd_TextClear != null);
-				if (flag)
+				if (this._Button_cmd_TextClear != null)
 				{
 					this._Button_cmd_TextClear.Click += value2;
 				}
@@ -633,14 +595,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				SerialDataReceivedEventHandler value2 = new SerialDataReceivedEventHandler(this.SerialPort1_DataReceived);
-				bool flag = this._SerialPort1 != null;
-				if (flag)
+				if (this._SerialPort1 != null)
 				{
 					this._SerialPort1.DataReceived -= value2;
 				}
 				this._SerialPort1 = value;
-				flag = (this._SerialPort1 != null);
-				if (flag)
+				if (this._SerialPort1 != null)
 				{
 					this._SerialPort1.DataReceived += value2;
 				}
@@ -672,14 +632,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_file_command_exec_Click);
-				bool flag = this._Button_file_command_exec != null;
-				if (flag)
+				if (this._Button_file_command_exec != null)
 				{
 					this._Button_file_command_exec.Click -= value2;
 				}
 				this._Button_file_command_exec = value;
-				flag = (this._Button_file_command_exec != null);
-				if (flag)
+				if (this._Button_file_command_exec != null)
 				{
 					this._Button_file_command_exec.Click += value2;
 				}
@@ -697,14 +655,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				KeyEventHandler value2 = new KeyEventHandler(this.ComboBox_file_command_KeyDown);
-				bool flag = this._ComboBox_file_command != null;
-				if (flag)
+				if (this._ComboBox_file_command != null)
 				{
 					this._ComboBox_file_command.KeyDown -= value2;
 				}
 				this._ComboBox_file_command = value;
-				flag = (this._ComboBox_file_command != null);
-				if (flag)
+				if (this._ComboBox_file_command != null)
 				{
 					this._ComboBox_file_command.KeyDown += value2;
 				}
@@ -736,14 +692,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_file_rtc_adj_Click);
-				bool flag = this._Button_file_rtc_adj != null;
-				if (flag)
+				if (this._Button_file_rtc_adj != null)
 				{
 					this._Button_file_rtc_adj.Click -= value2;
 				}
 				this._Button_file_rtc_adj = value;
-				flag = (this._Button_file_rtc_adj != null);
-				if (flag)
+				if (this._Button_file_rtc_adj != null)
 				{
 					this._Button_file_rtc_adj.Click += value2;
 				}
@@ -775,14 +729,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.COMPortSearchToolStripMenuItem_Click);
-				bool flag = this._COMPortSearchToolStripMenuItem != null;
-				if (flag)
+				if (this._COMPortSearchToolStripMenuItem != null)
 				{
 					this._COMPortSearchToolStripMenuItem.Click -= value2;
 				}
 				this._COMPortSearchToolStripMenuItem = value;
-				flag = (this._COMPortSearchToolStripMenuItem != null);
-				if (flag)
+				if (this._COMPortSearchToolStripMenuItem != null)
 				{
 					this._COMPortSearchToolStripMenuItem.Click += value2;
 				}
@@ -800,14 +752,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_file_rtc_disp_Click);
-				bool flag = this._Button_file_rtc_disp != null;
-				if (flag)
+				if (this._Button_file_rtc_disp != null)
 				{
 					this._Button_file_rtc_disp.Click -= value2;
 				}
 				this._Button_file_rtc_disp = value;
-				flag = (this._Button_file_rtc_disp != null);
-				if (flag)
+				if (this._Button_file_rtc_disp != null)
 				{
 					this._Button_file_rtc_disp.Click += value2;
 				}
@@ -825,14 +775,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_JogXCCW_Click);
-				bool flag = this._Button_JogXCCW != null;
-				if (flag)
+				if (this._Button_JogXCCW != null)
 				{
 					this._Button_JogXCCW.Click -= value2;
 				}
 				this._Button_JogXCCW = value;
-				flag = (this._Button_JogXCCW != null);
-				if (flag)
+				if (this._Button_JogXCCW != null)
 				{
 					this._Button_JogXCCW.Click += value2;
 				}
@@ -850,14 +798,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_JogXCW_Click);
-				bool flag = this._Button_JogXCW != null;
-				if (flag)
+				if (this._Button_JogXCW != null)
 				{
 					this._Button_JogXCW.Click -= value2;
 				}
 				this._Button_JogXCW = value;
-				flag = (this._Button_JogXCW != null);
-				if (flag)
+				if (this._Button_JogXCW != null)
 				{
 					this._Button_JogXCW.Click += value2;
 				}
@@ -889,14 +835,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_JogZCCW_Click);
-				bool flag = this._Button_JogZCCW != null;
-				if (flag)
+				if (this._Button_JogZCCW != null)
 				{
 					this._Button_JogZCCW.Click -= value2;
 				}
 				this._Button_JogZCCW = value;
-				flag = (this._Button_JogZCCW != null);
-				if (flag)
+				if (this._Button_JogZCCW != null)
 				{
 					this._Button_JogZCCW.Click += value2;
 				}
@@ -914,14 +858,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_JogZCW_Click);
-				bool flag = this._Button_JogZCW != null;
-				if (flag)
+				if (this._Button_JogZCW != null)
 				{
 					this._Button_JogZCW.Click -= value2;
 				}
 				this._Button_JogZCW = value;
-				flag = (this._Button_JogZCW != null);
-				if (flag)
+				if (this._Button_JogZCW != null)
 				{
 					this._Button_JogZCW.Click += value2;
 				}
@@ -939,14 +881,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_UCCW_Click);
-				bool flag = this._Button_JogUCCW != null;
-				if (flag)
+				if (this._Button_JogUCCW != null)
 				{
 					this._Button_JogUCCW.Click -= value2;
 				}
 				this._Button_JogUCCW = value;
-				flag = (this._Button_JogUCCW != null);
-				if (flag)
+				if (this._Button_JogUCCW != null)
 				{
 					this._Button_JogUCCW.Click += value2;
 				}
@@ -964,14 +904,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_JogUCw_Click);
-				bool flag = this._Button_JogUCw != null;
-				if (flag)
+				if (this._Button_JogUCw != null)
 				{
 					this._Button_JogUCw.Click -= value2;
 				}
 				this._Button_JogUCw = value;
-				flag = (this._Button_JogUCw != null);
-				if (flag)
+				if (this._Button_JogUCw != null)
 				{
 					this._Button_JogUCw.Click += value2;
 				}
@@ -989,14 +927,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_JogYCCW_Click);
-				bool flag = this._Button_JogYCCW != null;
-				if (flag)
+				if (this._Button_JogYCCW != null)
 				{
 					this._Button_JogYCCW.Click -= value2;
 				}
 				this._Button_JogYCCW = value;
-				flag = (this._Button_JogYCCW != null);
-				if (flag)
+				if (this._Button_JogYCCW != null)
 				{
 					this._Button_JogYCCW.Click += value2;
 				}
@@ -1014,14 +950,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_JogYCW_Click);
-				bool flag = this._Button_JogYCW != null;
-				if (flag)
+				if (this._Button_JogYCW != null)
 				{
 					this._Button_JogYCW.Click -= value2;
 				}
 				this._Button_JogYCW = value;
-				flag = (this._Button_JogYCW != null);
-				if (flag)
+				if (this._Button_JogYCW != null)
 				{
 					this._Button_JogYCW.Click += value2;
 				}
@@ -1039,14 +973,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_JogTeach_Click);
-				bool flag = this._Button_JogTeach != null;
-				if (flag)
+				if (this._Button_JogTeach != null)
 				{
 					this._Button_JogTeach.Click -= value2;
 				}
 				this._Button_JogTeach = value;
-				flag = (this._Button_JogTeach != null);
-				if (flag)
+				if (this._Button_JogTeach != null)
 				{
 					this._Button_JogTeach.Click += value2;
 				}
@@ -1232,14 +1164,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_pnt0Set_Click);
-				bool flag = this._Button_pnt0Set != null;
-				if (flag)
+				if (this._Button_pnt0Set != null)
 				{
 					this._Button_pnt0Set.Click -= value2;
 				}
 				this._Button_pnt0Set = value;
-				flag = (this._Button_pnt0Set != null);
-				if (flag)
+				if (this._Button_pnt0Set != null)
 				{
 					this._Button_pnt0Set.Click += value2;
 				}
@@ -1271,14 +1201,12 @@ namespace VB2010_MPC_Monitor
 			set
 			{
 				EventHandler value2 = new EventHandler(this.Button_JogUSTP_Click);
-				bool flag = this._Button_JogUSTP != null;
-				if (flag)
+				if (this._Button_JogUSTP != null)
 				{
 					this._Button_JogUSTP.Click -= value2;
 				}
 				this._Button_JogUSTP = value;
-				flag = (this._Button_JogUSTP != null);
-				if (flag)
+				if (this._Button_JogUSTP != null)
 				{
 					this._Button_JogUSTP.Click += value2;
 				}
