@@ -23,7 +23,6 @@ namespace VB2010_MPC_Monitor
 
         private global::System.Windows.Forms.Button _Button_clr_cu_out;
         internal virtual System.Windows.Forms.Button Button_clr_cu_out { get { return _Button_clr_cu_out; } set {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_clr_cu_out_Click);
                 if (_Button_clr_cu_out != null)
                     _Button_clr_cu_out.Click -= e;
@@ -50,7 +49,6 @@ namespace VB2010_MPC_Monitor
 
         private global::System.Windows.Forms.Button _Button_rtc_adj;
         internal virtual System.Windows.Forms.Button Button_rtc_adj { get { return _Button_rtc_adj; } set {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_rtc_adj_Click);
                 if (_Button_rtc_adj != null)
                     _Button_rtc_adj.Click -= e;
@@ -74,7 +72,6 @@ namespace VB2010_MPC_Monitor
 
         private global::System.Windows.Forms.Button _Button_cmd;
         internal virtual System.Windows.Forms.Button Button_cmd { get { return _Button_cmd; } set {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_cmd_Click);
                 if (_Button_cmd != null)
                     _Button_cmd.Click -= e;
@@ -87,7 +84,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.ComboBox _ComboBox_cmd;
         internal virtual System.Windows.Forms.ComboBox ComboBox_cmd { get { return _ComboBox_cmd; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.Windows.Forms.KeyEventHandler e = new System.Windows.Forms.KeyEventHandler(ComboBox_cmd_KeyDown);
                 System.EventHandler o = new System.EventHandler(ComboBox_cmd_SelectedIndexChanged);
                 if (_ComboBox_cmd != null)
@@ -123,7 +119,6 @@ namespace VB2010_MPC_Monitor
 
         private global::System.Windows.Forms.Button _Button_list;
         internal virtual System.Windows.Forms.Button Button_list { get { return _Button_list; } set {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_list_Click);
                 if (_Button_list != null)
                     _Button_list.Click -= e;
@@ -141,7 +136,6 @@ namespace VB2010_MPC_Monitor
 
         private global::System.Windows.Forms.Button _Button_next;
         internal virtual System.Windows.Forms.Button Button_next { get { return _Button_next; } set {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_next_Click);
                 if (_Button_next != null)
                     _Button_next.Click -= e;
@@ -153,7 +147,6 @@ namespace VB2010_MPC_Monitor
 
         private global::System.Windows.Forms.Button _Button_listclr;
         internal virtual System.Windows.Forms.Button Button_listclr { get { return _Button_listclr; } set {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_listclr_Click);
                 if (_Button_listclr != null)
                     _Button_listclr.Click -= e;
@@ -175,7 +168,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.ComboBox _ComboBox_beginstep;
         internal virtual System.Windows.Forms.ComboBox ComboBox_beginstep { get { return _ComboBox_beginstep; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.Windows.Forms.KeyEventHandler e = new System.Windows.Forms.KeyEventHandler(ComboBox_beginstep_KeyDown);
                 System.EventHandler o = new System.EventHandler(ComboBox_beginstep_SelectedIndexChanged);
                 if (_ComboBox_beginstep != null)
@@ -209,7 +201,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.Button _Button_log_top;
         internal virtual System.Windows.Forms.Button Button_log_top { get { return _Button_log_top; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_log_top_Click);
                 if (_Button_log_top != null)
                     _Button_log_top.Click -= e;
@@ -222,7 +213,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.Button _Button_log_restart;
         internal virtual System.Windows.Forms.Button Button_log_restart { get { return _Button_log_restart; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_log_restart_Click);
                 if (_Button_log_restart != null)
                     _Button_log_restart.Click -= e;
@@ -235,7 +225,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.Button _Button_log_clear;
         internal virtual System.Windows.Forms.Button Button_log_clear { get { return _Button_log_clear; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_log_clear_Click);
                 if (_Button_log_clear != null)
                     _Button_log_clear.Click -= e;
@@ -248,7 +237,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.Button _Button_log_textclear;
         internal virtual System.Windows.Forms.Button Button_log_textclear { get { return _Button_log_textclear; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_log_textclear_Click);
                 if (_Button_log_textclear != null)
                     _Button_log_textclear.Click -= e;
@@ -312,7 +300,6 @@ namespace VB2010_MPC_Monitor
 
         private global::System.Windows.Forms.MenuStrip _MenuStrip1;
         internal virtual System.Windows.Forms.MenuStrip MenuStrip1 { get { return _MenuStrip1; } set {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(MenuStrip1_MenuDeactivate);
                 System.EventHandler o = new System.EventHandler(MenuStrip1_MenuActivate);
                 if (_MenuStrip1 != null)
@@ -336,7 +323,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.ToolStripMenuItem _ExitToolStripMenuItem4;
         internal virtual System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem4 { get { return _ExitToolStripMenuItem4; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(ExitToolStripMenuItem4_Click);
                 if (_ExitToolStripMenuItem4 != null)
                     _ExitToolStripMenuItem4.Click -= e;
@@ -352,7 +338,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.ToolStripMenuItem _VersionToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem VersionToolStripMenuItem { get { return _VersionToolStripMenuItem; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(VersionToolStripMenuItem_Click);
                 if (_VersionToolStripMenuItem != null)
                     _VersionToolStripMenuItem.Click -= e;
@@ -377,7 +362,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.ToolStripMenuItem _DeviceManagerToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem DeviceManagerToolStripMenuItem { get { return _DeviceManagerToolStripMenuItem; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(DeviceManagerToolStripMenuItem_Click);
                 if (_DeviceManagerToolStripMenuItem != null)
                     _DeviceManagerToolStripMenuItem.Click -= e;
@@ -390,7 +374,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.ToolStripMenuItem _FTM2KToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem FTM2KToolStripMenuItem { get { return _FTM2KToolStripMenuItem; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(FTM2KToolStripMenuItem_Click);
                 if (_FTM2KToolStripMenuItem != null)
                     _FTM2KToolStripMenuItem.Click -= e;
@@ -412,7 +395,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.RichTextBox _RichTextBox_print;
         internal virtual System.Windows.Forms.RichTextBox RichTextBox_print { get { return _RichTextBox_print; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(RichTextBox_print_TextChanged);
                 System.Windows.Forms.PreviewKeyDownEventHandler o = new System.Windows.Forms.PreviewKeyDownEventHandler(RichTextBox_print_PreviewKeyDown);
                 System.Windows.Forms.MouseEventHandler x = new System.Windows.Forms.MouseEventHandler(RichTextBox_print_MouseDown);
@@ -445,7 +427,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.CheckBox _CheckBox_print;
         internal virtual System.Windows.Forms.CheckBox CheckBox_print { get { return _CheckBox_print; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(CheckBox_print_Click);
                 if (_CheckBox_print != null)
                     _CheckBox_print.Click -= e;
@@ -458,7 +439,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.Button _Button_printclear;
         internal virtual System.Windows.Forms.Button Button_printclear { get { return _Button_printclear; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(Button_printclear_Click);
                 if (_Button_printclear != null)
                     _Button_printclear.Click -= e;
@@ -471,7 +451,6 @@ namespace VB2010_MPC_Monitor
         private global::System.Windows.Forms.ToolStripMenuItem _OptionToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem OptionToolStripMenuItem { get { return _OptionToolStripMenuItem; } set
             {
-                // analysis disable once UseOfImplicitThis
                 System.EventHandler e = new System.EventHandler(OptionToolStripMenuItem_Click);
                 if (_OptionToolStripMenuItem != null)
                     _OptionToolStripMenuItem.Click -= e;
