@@ -565,23 +565,23 @@ public partial class Form1 : System.Windows.Forms.Form
                 BeginInvoke(new MyDelegate(RichDisp), new[] { serial_readBuffer });
 
                 // BKPモード監視用
-                p += serial_readBuffer;
+                bkp_prompt_tail += serial_readBuffer;
                 // Only the last three received characters are kept, enough for a prompt split
-                // across reads to still match; e.g. p "ab" plus "c\n#?" is "abc\n#?", cut to
+                // across reads to still match; e.g. a tail "ab" plus "c\n#?" is "abc\n#?", cut to
                 // "\n#?".
-                length = p.Length;
+                length = bkp_prompt_tail.Length;
                 if (length > 3)
                 {
-                    p = p.Substring(length - 3);
+                    bkp_prompt_tail = bkp_prompt_tail.Substring(length - 3);
                 }
 
                 // "\n#?" must be tested before "\n#", since the shorter pattern also matches
                 // inside the longer one and would always clear BKP_Mode.
-                if (p.IndexOf("\n#?") >= 0)
+                if (bkp_prompt_tail.IndexOf("\n#?") >= 0)
                 {
                     BKP_Mode = true;
                 }
-                else if (p.IndexOf("\n#") >= 0)
+                else if (bkp_prompt_tail.IndexOf("\n#") >= 0)
                 {
                     BKP_Mode = false;
                 }
@@ -635,12 +635,12 @@ public partial class Form1 : System.Windows.Forms.Form
         // テキスト変換
         str = str.Replace("\n", "\r\n");
         str = str.Replace("\r", "");
-        // An ETX marks the end of a transmission; it is removed from the text and recorded in s so
-        // the identification string can be removed below.
+        // An ETX marks the end of a transmission; it is removed from the text and recorded in
+        // etx_received so the identification string can be removed below.
         if (str.IndexOf('\x3') >= 0) // ETXが飛んできたら
         {
             str = str.Replace("\x3", "");
-            s = true;
+            etx_received = true;
         }
 
         try
@@ -662,14 +662,14 @@ public partial class Form1 : System.Windows.Forms.Form
         // without taking focus.
         if (!RichTextBox_print.Focused)
             SendMessage(RichTextBox_print.Handle, WM_VSCROLL, 7, 0);
-        // Removal happens only once an ETX has been seen, and s is reset only when the string is
-        // found.
-        if (s && RichTextBox_print.Text.IndexOf("MPC-684f ADVFSC(r) REV-3.00") >= 0) // 最後の自分のIDが入っていたら
+        // Removal happens only once an ETX has been seen, and etx_received is reset only when the
+        // string is found.
+        if (etx_received && RichTextBox_print.Text.IndexOf("MPC-684f ADVFSC(r) REV-3.00") >= 0) // 最後の自分のIDが入っていたら
         {
             {
                 RichTextBox_print.Text = RichTextBox_print.Text.Replace("MPC-684f ADVFSC(r) REV-3.00", "");
                 RichTextBox_print.SelectionStart = RichTextBox_print.TextLength;
-                s = false;
+                etx_received = false;
             }
         }
         invoking = false;

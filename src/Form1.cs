@@ -62,8 +62,8 @@ namespace VB2010_MPC_Monitor
         private bool timer_ff = false;
         private bool timer_runable = false;
         private int vari_check_cont = 0;
-        private string p = "";
-        private bool s = false;
+        private string bkp_prompt_tail = "";
+        private bool etx_received = false;
         private bool _IsEventProcessing = false;
 
         private Button[] Button_op;
