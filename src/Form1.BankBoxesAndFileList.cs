@@ -63,12 +63,12 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_mio_bank_Enter(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), true);
+            TextBox_Colored(sender, true);
         }
 
         private void TextBox_mio_bank_Leave(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), false);
+            TextBox_Colored(sender, false);
         }
 
         private void TextBox_ip_bank_KeyDown(object sender, KeyEventArgs e)
@@ -184,12 +184,12 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_ip_bank_Enter(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), true);
+            TextBox_Colored(sender, true);
         }
 
         private void TextBox_ip_bank_Leave(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), false);
+            TextBox_Colored(sender, false);
         }
 
         private void TextBox_op_bank_KeyDown(object sender, KeyEventArgs e)
@@ -302,12 +302,12 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_op_bank_Enter(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), true);
+            TextBox_Colored(sender, true);
         }
 
         private void TextBox_op_bank_Leave(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), false);
+            TextBox_Colored(sender, false);
         }
 
         // MBKIO
@@ -348,12 +348,12 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_mbkio_bank_Enter(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), true);
+            TextBox_Colored(sender, true);
         }
 
         private void TextBox_mbkio_bank_Leave(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), false);
+            TextBox_Colored(sender, false);
         }
 
         // CUNET
@@ -402,12 +402,12 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_cu_out_bank_Enter(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), true);
+            TextBox_Colored(sender, true);
         }
 
         private void TextBox_cu_out_bank_Leave(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), false);
+            TextBox_Colored(sender, false);
         }
 
         private void TextBox_cu_in_bank_KeyDown(object sender, KeyEventArgs e)
@@ -451,12 +451,12 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_cu_in_bank_Enter(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), true);
+            TextBox_Colored(sender, true);
         }
 
         private void TextBox_cu_in_bank_Leave(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), false);
+            TextBox_Colored(sender, false);
         }
 
         // MBK DT
@@ -513,12 +513,12 @@ namespace VB2010_MPC_Monitor
 
         private void TextBox_mbkdt_adr_Enter(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), true);
+            TextBox_Colored(sender, true);
         }
 
         private void TextBox_mbkdt_adr_Leave(object sender, EventArgs e)
         {
-            TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), false);
+            TextBox_Colored(sender, false);
         }
 
         // ux
@@ -526,21 +526,21 @@ namespace VB2010_MPC_Monitor
         {
             if (mode)
             {
-                NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "ForeColor", new object[]
+                NewLateBinding.LateSet(sender, null, "ForeColor", new object[]
                 {
                     Color.Red
                 }, null, null);
                 // Selecting the whole text lets the operator type a new value straight over the
                 // old one.
-                NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "SelectionStart", new object[]
+                NewLateBinding.LateSet(sender, null, "SelectionStart", new object[]
                 {
                     0
                 }, null, null);
                 NewLateBinding.LateSet(sender, null, "SelectionLength", new object[]
                 {
-                    RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "TextLength", new object[0], null, null, null))
+                    NewLateBinding.LateGet(sender, null, "TextLength", new object[0], null, null, null)
                 }, null, null);
-                NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "BorderStyle", new object[]
+                NewLateBinding.LateSet(sender, null, "BorderStyle", new object[]
                 {
                     BorderStyle.FixedSingle
                 }, null, null);
@@ -559,15 +559,15 @@ namespace VB2010_MPC_Monitor
             {
                 // Leaving also resets BackColor, which entering never changes, so any other code's
                 // background highlight is cleared here.
-                NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "BackColor", new object[]
+                NewLateBinding.LateSet(sender, null, "BackColor", new object[]
                 {
                     Color.FromKnownColor(KnownColor.Window)
                 }, null, null);
-                NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "ForeColor", new object[]
+                NewLateBinding.LateSet(sender, null, "ForeColor", new object[]
                 {
                     Color.FromKnownColor(KnownColor.WindowText)
                 }, null, null);
-                NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "BorderStyle", new object[]
+                NewLateBinding.LateSet(sender, null, "BorderStyle", new object[]
                 {
                     BorderStyle.Fixed3D
                 }, null, null);
@@ -727,7 +727,7 @@ namespace VB2010_MPC_Monitor
                     ComboBox_file_beginstep.Items.Add("");
                     for (int i = checked(ComboBox_file_beginstep.Items.Count - 1); i >= 1; i = checked(i + -1))
                     {
-                        ComboBox_file_beginstep.Items[i] = RuntimeHelpers.GetObjectValue(ComboBox_file_beginstep.Items[checked(i - 1)]);
+                        ComboBox_file_beginstep.Items[i] = ComboBox_file_beginstep.Items[checked(i - 1)];
                     }
                     ComboBox_file_beginstep.Items[0] = step;
                     ComboBox_file_beginstep.Text = step;
@@ -971,7 +971,7 @@ namespace VB2010_MPC_Monitor
                 j = checked(ComboBox_file_edit.Items.Count - 1);
                 while (j >= 1)
                 {
-                    ComboBox_file_edit.Items[j] = RuntimeHelpers.GetObjectValue(ComboBox_file_edit.Items[checked(j - 1)]);
+                    ComboBox_file_edit.Items[j] = ComboBox_file_edit.Items[checked(j - 1)];
                     j = checked(j + -1);
                 }
                 ComboBox_file_edit.Items[0] = command;

@@ -53,7 +53,7 @@ public partial class Form1 : System.Windows.Forms.Form
             // at index 0; e.g. [A, B] becomes [A, B, ""] then [cmd, A, B].
             ComboBox_cmd.Items.Add("");
             for (int i = ComboBox_cmd.Items.Count - 1; i >= 1; i -= 1)
-                ComboBox_cmd.Items[i] = RuntimeHelpers.GetObjectValue(ComboBox_cmd.Items[i - 1]);
+                ComboBox_cmd.Items[i] = ComboBox_cmd.Items[i - 1];
             ComboBox_cmd.Items[0] = cmd_str;
             ComboBox_cmd.Text = cmd_str;
             Label_cmd_exec.Text = "Executed";
@@ -172,7 +172,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
             ComboBox_beginstep.Items.Add("");
             for (int i1 = ComboBox_beginstep.Items.Count - 1; i1 >= 1; i1 -= 1)
-                ComboBox_beginstep.Items[i1] = RuntimeHelpers.GetObjectValue(ComboBox_beginstep.Items[i1 - 1]);
+                ComboBox_beginstep.Items[i1] = ComboBox_beginstep.Items[i1 - 1];
             ComboBox_beginstep.Items[0] = tmp_beginstep;
             ComboBox_beginstep.Text = tmp_beginstep;
             // Next is enabled only after a successful listing, since plain LIST continues from
@@ -396,12 +396,12 @@ public partial class Form1 : System.Windows.Forms.Form
 
     private void TextBox_pntmove_Enter(object sender, System.EventArgs e)
     {
-        TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), true);
+        TextBox_Colored(sender, true);
     }
 
     private void TextBox_pntmove_Leave(object sender, System.EventArgs e)
     {
-        TextBox_Colored(RuntimeHelpers.GetObjectValue(sender), false);
+        TextBox_Colored(sender, false);
     }
 
     private void TextBox_pntmove_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)

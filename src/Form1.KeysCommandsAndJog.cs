@@ -412,7 +412,7 @@ namespace VB2010_MPC_Monitor
 				i = checked(ComboBox_file_command.Items.Count - 1);
 				while (i >= 1)
 				{
-					ComboBox_file_command.Items[i] = RuntimeHelpers.GetObjectValue(ComboBox_file_command.Items[checked(i - 1)]);
+					ComboBox_file_command.Items[i] = ComboBox_file_command.Items[checked(i - 1)];
 					i = checked(i - 1);
 				}
 				ComboBox_file_command.Items[0] = com_str;

@@ -831,7 +831,7 @@ public string MPC_Command(string cmd)
 	private void pnt_btn_Click(object sender, EventArgs e)
 	{
 		int ListView_pnt_TopIndex = ListView_pnt.TopItem.Index;
-		int i = (int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[] { }, null, null, null))) + ListView_pnt_TopIndex);
+		int i = (int)Math.Round(Conversion.Val(NewLateBinding.LateGet(sender, null, "tag", new object[] { }, null, null, null)) + ListView_pnt_TopIndex);
 		TextBox_setp_num.Text = ListView_pnt.Items[i].Text;
 		TextBox_setp_x.Text = ListView_pnt.Items[i].SubItems[1].Text;
 		TextBox_setp_y.Text = ListView_pnt.Items[i].SubItems[2].Text;
@@ -966,7 +966,7 @@ public string MPC_Command(string cmd)
 	private void mbk_btn_Click(object sender, EventArgs e)
 	{
 		int ListView_mbk_TopIndex = ListView_mbk.TopItem.Index;
-		int i = (int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[] { }, null, null, null))) + ListView_mbk_TopIndex);
+		int i = (int)Math.Round(Conversion.Val(NewLateBinding.LateGet(sender, null, "tag", new object[] { }, null, null, null)) + ListView_mbk_TopIndex);
 		if (Operators.CompareString(ListView_mbk.Items[i].Text, "", false) != 0)
 		{
 			TextBox_mbk_dt_adr.Text = ListView_mbk.Items[i].Text;

@@ -678,7 +678,7 @@ namespace VB2010_MPC_Monitor
             {
                 // The row index comes from the sender's Tag, read by late binding and rounded from
                 // its numeric value; a Tag that is not numeric gives 0.
-                int row = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)))));
+                int row = checked((int)Math.Round(Conversion.Val(NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null))));
                 string TaskLabel = ListView_task.Items[row].Text;
                 Label_task_num.Text = "(TASK " + TaskLabel + ")";
 
@@ -762,7 +762,7 @@ namespace VB2010_MPC_Monitor
 
         private void vari_btn_Click(object sender, EventArgs e)
         {
-            int row = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)))));
+            int row = checked((int)Math.Round(Conversion.Val(NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null))));
             // Rows without a variable name are ignored, so the edit boxes are not filled with an
             // empty entry.
             if (ListView_vari.Items[row].Text.Trim() == "")
