@@ -25,13 +25,13 @@ namespace VB2010_MPC_Monitor
 			get { return _Button_clr_mbkio; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler e1 = Button_clr_mbkio_Click;
+				EventHandler value_Click = Button_clr_mbkio_Click;
 				if (_Button_clr_mbkio != null) {
-					_Button_clr_mbkio.Click -= e1;
+					_Button_clr_mbkio.Click -= value_Click;
 				}
 				_Button_clr_mbkio = value;
 				if (_Button_clr_mbkio != null) {
-					_Button_clr_mbkio.Click += e1;
+					_Button_clr_mbkio.Click += value_Click;
 				}
 			}
 		}
@@ -70,13 +70,13 @@ namespace VB2010_MPC_Monitor
 			get { return _VScrollBar_mbkio; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				ScrollEventHandler e1 = VScrollBar_mbkio_Scroll;
+				ScrollEventHandler value_Scroll = VScrollBar_mbkio_Scroll;
 				if (_VScrollBar_mbkio != null) {
-					_VScrollBar_mbkio.Scroll -= e1;
+					_VScrollBar_mbkio.Scroll -= value_Scroll;
 				}
 				_VScrollBar_mbkio = value;
 				if (_VScrollBar_mbkio != null) {
-					_VScrollBar_mbkio.Scroll += e1;
+					_VScrollBar_mbkio.Scroll += value_Scroll;
 				}
 			}
 		}
@@ -241,13 +241,13 @@ namespace VB2010_MPC_Monitor
 			get { return _Button_newp; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler e1 = Button_newp_Click;
+				EventHandler value_Click = Button_newp_Click;
 				if (_Button_newp != null) {
-					_Button_newp.Click -= e1;
+					_Button_newp.Click -= value_Click;
 				}
 				_Button_newp = value;
 				if (_Button_newp != null) {
-					_Button_newp.Click += e1;
+					_Button_newp.Click += value_Click;
 				}
 			}
 		}
@@ -274,16 +274,16 @@ namespace VB2010_MPC_Monitor
 			get { return _ListView_task; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MouseEventHandler e1 = ListView_task_MouseUp;
-				ColumnWidthChangingEventHandler e2 = ListView_task_ColumnWidthChanging;
+				MouseEventHandler value_MouseUp = ListView_task_MouseUp;
+				ColumnWidthChangingEventHandler value_ColumnWidthChanging = ListView_task_ColumnWidthChanging;
 				if (_ListView_task != null) {
-					_ListView_task.MouseUp -= e1;
-					_ListView_task.ColumnWidthChanging -= e2;
+					_ListView_task.MouseUp -= value_MouseUp;
+					_ListView_task.ColumnWidthChanging -= value_ColumnWidthChanging;
 				}
 				_ListView_task = value;
 				if (_ListView_task != null) {
-					_ListView_task.MouseUp += e1;
-					_ListView_task.ColumnWidthChanging += e2;
+					_ListView_task.MouseUp += value_MouseUp;
+					_ListView_task.ColumnWidthChanging += value_ColumnWidthChanging;
 				}
 			}
 		}
@@ -322,22 +322,22 @@ namespace VB2010_MPC_Monitor
 			get { return _ListView_vari; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				ColumnWidthChangingEventHandler e1 = ListView_vari_ColumnWidthChanging;
-				KeyEventHandler e2 = ListView_vari_KeyDown;
-				LabelEditEventHandler e3 = ListView_vari_BeforeLabelEdit;
-				LabelEditEventHandler e4 = ListView_vari_AfterLabelEdit;
+				ColumnWidthChangingEventHandler value_ColumnWidthChanging = ListView_vari_ColumnWidthChanging;
+				KeyEventHandler value_KeyDown = ListView_vari_KeyDown;
+				LabelEditEventHandler value_BeforeLabelEdit = ListView_vari_BeforeLabelEdit;
+				LabelEditEventHandler value_AfterLabelEdit = ListView_vari_AfterLabelEdit;
 				if (_ListView_vari != null) {
-					_ListView_vari.ColumnWidthChanging -= e1;
-					_ListView_vari.KeyDown -= e2;
-					_ListView_vari.BeforeLabelEdit -= e3;
-					_ListView_vari.AfterLabelEdit -= e4;
+					_ListView_vari.ColumnWidthChanging -= value_ColumnWidthChanging;
+					_ListView_vari.KeyDown -= value_KeyDown;
+					_ListView_vari.BeforeLabelEdit -= value_BeforeLabelEdit;
+					_ListView_vari.AfterLabelEdit -= value_AfterLabelEdit;
 				}
 				_ListView_vari = value;
 				if (_ListView_vari != null) {
-					_ListView_vari.ColumnWidthChanging += e1;
-					_ListView_vari.KeyDown += e2;
-					_ListView_vari.BeforeLabelEdit += e3;
-					_ListView_vari.AfterLabelEdit += e4;
+					_ListView_vari.ColumnWidthChanging += value_ColumnWidthChanging;
+					_ListView_vari.KeyDown += value_KeyDown;
+					_ListView_vari.BeforeLabelEdit += value_BeforeLabelEdit;
+					_ListView_vari.AfterLabelEdit += value_AfterLabelEdit;
 				}
 			}
 		}
@@ -370,13 +370,13 @@ namespace VB2010_MPC_Monitor
 			get { return _TextBox_variset_value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				KeyEventHandler e1 = TextBox_variset_value_KeyDown;
+				KeyEventHandler value_KeyDown = TextBox_variset_value_KeyDown;
 				if (_TextBox_variset_value != null) {
-					_TextBox_variset_value.KeyDown -= e1;
+					_TextBox_variset_value.KeyDown -= value_KeyDown;
 				}
 				_TextBox_variset_value = value;
 				if (_TextBox_variset_value != null) {
-					_TextBox_variset_value.KeyDown += e1;
+					_TextBox_variset_value.KeyDown += value_KeyDown;
 				}
 			}
 		}
@@ -415,16 +415,16 @@ namespace VB2010_MPC_Monitor
 			get { return _ListView_pnt; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MouseEventHandler e1 = ListView_pnt_MouseUp;
-				ColumnWidthChangingEventHandler e2 = ListView_pnt_ColumnWidthChanging;
+				MouseEventHandler value_MouseUp = ListView_pnt_MouseUp;
+				ColumnWidthChangingEventHandler value_ColumnWidthChanging = ListView_pnt_ColumnWidthChanging;
 				if (_ListView_pnt != null) {
-					_ListView_pnt.MouseUp -= e1;
-					_ListView_pnt.ColumnWidthChanging -= e2;
+					_ListView_pnt.MouseUp -= value_MouseUp;
+					_ListView_pnt.ColumnWidthChanging -= value_ColumnWidthChanging;
 				}
 				_ListView_pnt = value;
 				if (_ListView_pnt != null) {
-					_ListView_pnt.MouseUp += e1;
-					_ListView_pnt.ColumnWidthChanging += e2;
+					_ListView_pnt.MouseUp += value_MouseUp;
+					_ListView_pnt.ColumnWidthChanging += value_ColumnWidthChanging;
 				}
 			}
 		}
@@ -481,13 +481,13 @@ namespace VB2010_MPC_Monitor
 			get { return _ComboBox_pgsel; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler e1 = ComboBox_pgsel_SelectedIndexChanged;
+				EventHandler value_SelectedIndexChanged = ComboBox_pgsel_SelectedIndexChanged;
 				if (_ComboBox_pgsel != null) {
-					_ComboBox_pgsel.SelectedIndexChanged -= e1;
+					_ComboBox_pgsel.SelectedIndexChanged -= value_SelectedIndexChanged;
 				}
 				_ComboBox_pgsel = value;
 				if (_ComboBox_pgsel != null) {
-					_ComboBox_pgsel.SelectedIndexChanged += e1;
+					_ComboBox_pgsel.SelectedIndexChanged += value_SelectedIndexChanged;
 				}
 			}
 		}
@@ -502,19 +502,19 @@ namespace VB2010_MPC_Monitor
 			get { return _TextBox_pntmove; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				KeyEventHandler e1 = TextBox_pntmove_KeyDown;
-				EventHandler e2 = TextBox_pntmove_Leave;
-				EventHandler e3 = TextBox_pntmove_Enter;
+				KeyEventHandler value_KeyDown = TextBox_pntmove_KeyDown;
+				EventHandler value_Leave = TextBox_pntmove_Leave;
+				EventHandler value_Enter = TextBox_pntmove_Enter;
 				if (_TextBox_pntmove != null) {
-					_TextBox_pntmove.KeyDown -= e1;
-					_TextBox_pntmove.Leave -= e2;
-					_TextBox_pntmove.Enter -= e3;
+					_TextBox_pntmove.KeyDown -= value_KeyDown;
+					_TextBox_pntmove.Leave -= value_Leave;
+					_TextBox_pntmove.Enter -= value_Enter;
 				}
 				_TextBox_pntmove = value;
 				if (_TextBox_pntmove != null) {
-					_TextBox_pntmove.KeyDown += e1;
-					_TextBox_pntmove.Leave += e2;
-					_TextBox_pntmove.Enter += e3;
+					_TextBox_pntmove.KeyDown += value_KeyDown;
+					_TextBox_pntmove.Leave += value_Leave;
+					_TextBox_pntmove.Enter += value_Enter;
 				}
 			}
 		}
@@ -523,13 +523,13 @@ namespace VB2010_MPC_Monitor
 			get { return _Button_pnt_itemmove; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler e1 = Button_pntmove_Click;
+				EventHandler value_Click = Button_pntmove_Click;
 				if (_Button_pnt_itemmove != null) {
-					_Button_pnt_itemmove.Click -= e1;
+					_Button_pnt_itemmove.Click -= value_Click;
 				}
 				_Button_pnt_itemmove = value;
 				if (_Button_pnt_itemmove != null) {
-					_Button_pnt_itemmove.Click += e1;
+					_Button_pnt_itemmove.Click += value_Click;
 				}
 			}
 		}
