@@ -9,7 +9,6 @@ namespace VB2010_MPC_Monitor
     using System.IO.Ports;
     using System.Linq;
     using System.Management;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Text;
     using System.Windows.Forms;
